@@ -1,0 +1,21 @@
+namespace VelmeNix.Client.Api.V1.Clans
+{
+    using ProtoBuf;
+       
+    [ProtoContract()]
+    public partial class AssignRoleToClanParticipantResponse
+    {
+        public AssignRoleToClanParticipantResponse() {}
+
+        public AssignRoleToClanParticipantResponse(ClanWithParticipants clan) => Clan = clan;
+
+        private ClanWithParticipants _Clan;
+
+        [ProtoMember(1)]
+        public ClanWithParticipants Clan
+        {
+            get { return this._Clan; }
+            set { this._Clan = value; }
+        }
+    }
+}

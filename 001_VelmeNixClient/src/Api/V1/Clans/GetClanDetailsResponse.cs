@@ -1,0 +1,19 @@
+namespace VelmeNix.Client.Api.V1.Clans
+{
+    using ProtoBuf;
+
+    [ProtoContract()]
+    public partial class GetClanDetailsResponse
+    {
+        public GetClanDetailsResponse() {}
+
+        private ClanWithParticipants _Clan;
+
+        [ProtoMember(1)]
+        public ClanWithParticipants Clan
+        {
+            get { return this._Clan; }
+            set { this._Clan = value; }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace VelmeNix.Client.Api.V1.Clans
+{
+    using ProtoBuf;
+
+    [ProtoContract()]
+    public partial class InvitePlayerToClanCommand
+    {
+        public InvitePlayerToClanCommand() {}
+
+        private string _InvitedPlayerId;
+
+        [ProtoMember(1)]
+        public string InvitedPlayerId
+        {
+            get { return this._InvitedPlayerId; }
+            set { this._InvitedPlayerId = value; }
+        }
+    }
+}
