@@ -129,18 +129,18 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
         if (value.GetType() != typeof(VelmeNix.Client.Message.RepairMessage))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Message.RepairMessage), value.GetType());
         VelmeNix.Client.Message.RepairType type = value.type;
-        // DefaultFixed is treated as the default and is not written. A reader then leaves type at
+        // TIME is treated as the default and is not written. A reader then leaves type at
         // whatever the new instance holds.
-        if (type != VelmeNix.Client.Message.RepairType.DefaultFixed) {
+        if (type != VelmeNix.Client.Message.RepairType.TIME) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (type) {
-                case VelmeNix.Client.Message.RepairType.DefaultFixed:
+                case VelmeNix.Client.Message.RepairType.TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case VelmeNix.Client.Message.RepairType.Custom:
+                case VelmeNix.Client.Message.RepairType.RESERVED:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case VelmeNix.Client.Message.RepairType.Percentage:
+                case VelmeNix.Client.Message.RepairType.MONEY:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -171,13 +171,13 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel {
                 int raw = source.ReadInt32();
                 switch (raw) {
                     case 0:
-                        type = VelmeNix.Client.Message.RepairType.DefaultFixed;
+                        type = VelmeNix.Client.Message.RepairType.TIME;
                         break;
                     case 1:
-                        type = VelmeNix.Client.Message.RepairType.Custom;
+                        type = VelmeNix.Client.Message.RepairType.RESERVED;
                         break;
                     case 2:
-                        type = VelmeNix.Client.Message.RepairType.Percentage;
+                        type = VelmeNix.Client.Message.RepairType.MONEY;
                         break;
                     default:
                         source.ThrowEnumException(typeof(VelmeNix.Client.Message.RepairType), raw);

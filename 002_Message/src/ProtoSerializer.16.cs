@@ -266,22 +266,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		bool flag2 = instance.result != (VelmeNix.Client.Message.Battle.Event.BattleResult)0;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Wire numbers come from this switch, not from the enum's numeric values. Adding a
 			// member needs a case here and in Read; otherwise the write throws.
 			switch (instance.result)
 			{
-			case VelmeNix.Client.Message.Battle.Event.BattleResult.UNKNOWN:
+			case VelmeNix.Client.Message.Battle.Event.BattleResult.WIN:
 			{
 				ProtoWriter.WriteInt32(0, dest);
 				break;
 			}
-			case VelmeNix.Client.Message.Battle.Event.BattleResult.WIN:
+			case VelmeNix.Client.Message.Battle.Event.BattleResult.DRAWN:
 			{
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
-			case VelmeNix.Client.Message.Battle.Event.BattleResult.LOSS:
+			case VelmeNix.Client.Message.Battle.Event.BattleResult.LOOSE:
 			{
 				ProtoWriter.WriteInt32(2, dest);
 				break;
@@ -294,22 +294,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		bool flag3 = instance.finishType != (VelmeNix.Client.Message.Battle.Event.FinishType)0;
 		if (flag3)
 		{
-			// Example: FinishType.POINTS becomes key byte 0x10 (field 2 shifted left by 3, wire
+			// Example: FinishType.KILLS becomes key byte 0x10 (field 2 shifted left by 3, wire
 			// type 0) followed by the varint 0x01.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			switch (instance.finishType)
 			{
-			case VelmeNix.Client.Message.Battle.Event.FinishType.TIMEOUT:
+			case VelmeNix.Client.Message.Battle.Event.FinishType.SCORES:
 			{
 				ProtoWriter.WriteInt32(0, dest);
 				break;
 			}
-			case VelmeNix.Client.Message.Battle.Event.FinishType.POINTS:
+			case VelmeNix.Client.Message.Battle.Event.FinishType.KILLS:
 			{
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
-			case VelmeNix.Client.Message.Battle.Event.FinishType.MECHS:
+			case VelmeNix.Client.Message.Battle.Event.FinishType.TIME:
 			{
 				ProtoWriter.WriteInt32(2, dest);
 				break;
@@ -325,14 +325,14 @@ public sealed partial class ProtoSerializer : TypeModel
 		{
 			// Scores are plain int32 varints. Any negative score takes 10 bytes on the wire, while
 			// 0 to 127 take one byte.
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(ownTeamScore, dest);
 		}
 		int foreignTeamScore = instance.foreignTeamScore;
 		bool flag5 = foreignTeamScore != 0;
 		if (flag5)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(foreignTeamScore, dest);
 		}
 	}
@@ -366,21 +366,21 @@ public sealed partial class ProtoSerializer : TypeModel
 				bool flag2 = num == 0;
 				if (flag2)
 				{
-					battleResult = VelmeNix.Client.Message.Battle.Event.BattleResult.UNKNOWN;
+					battleResult = VelmeNix.Client.Message.Battle.Event.BattleResult.WIN;
 				}
 				else
 				{
 					bool flag3 = num == 1;
 					if (flag3)
 					{
-						battleResult = VelmeNix.Client.Message.Battle.Event.BattleResult.WIN;
+						battleResult = VelmeNix.Client.Message.Battle.Event.BattleResult.DRAWN;
 					}
 					else
 					{
 						bool flag4 = num == 2;
 						if (flag4)
 						{
-							battleResult = VelmeNix.Client.Message.Battle.Event.BattleResult.LOSS;
+							battleResult = VelmeNix.Client.Message.Battle.Event.BattleResult.LOOSE;
 						}
 						else
 						{
@@ -404,21 +404,21 @@ public sealed partial class ProtoSerializer : TypeModel
 				bool flag6 = num2 == 0;
 				if (flag6)
 				{
-					finishType = VelmeNix.Client.Message.Battle.Event.FinishType.TIMEOUT;
+					finishType = VelmeNix.Client.Message.Battle.Event.FinishType.SCORES;
 				}
 				else
 				{
 					bool flag7 = num2 == 1;
 					if (flag7)
 					{
-						finishType = VelmeNix.Client.Message.Battle.Event.FinishType.POINTS;
+						finishType = VelmeNix.Client.Message.Battle.Event.FinishType.KILLS;
 					}
 					else
 					{
 						bool flag8 = num2 == 2;
 						if (flag8)
 						{
-							finishType = VelmeNix.Client.Message.Battle.Event.FinishType.MECHS;
+							finishType = VelmeNix.Client.Message.Battle.Event.FinishType.TIME;
 						}
 						else
 						{

@@ -570,10 +570,10 @@ public sealed partial class ProtoSerializer : TypeModel
 		}
 		UpgradeType type = instance.type;
 		UpgradeType upgradeType;
-		// Mech is the default, so it is never written and a reader keeps whatever value the object
-		// already holds. The switch fixes the wire numbers at Mech 0, Weapon 1 and Equipment 2,
+		// MECH is the default, so it is never written and a reader keeps whatever value the object
+		// already holds. The switch fixes the wire numbers at MECH 0, EQUIPMENT 1 and SYSTEM 2,
 		// independent of the enum's declaration order. Any other value throws.
-		if (type != UpgradeType.Mech)
+		if (type != UpgradeType.MECH)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (upgradeType = type)
@@ -581,13 +581,13 @@ public sealed partial class ProtoSerializer : TypeModel
 			default:
 				ProtoWriter.ThrowEnumException(dest, upgradeType);
 				break;
-			case UpgradeType.Mech:
+			case UpgradeType.MECH:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case UpgradeType.Weapon:
+			case UpgradeType.EQUIPMENT:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case UpgradeType.Equipment:
+			case UpgradeType.SYSTEM:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			}
@@ -644,13 +644,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				switch (rawType)
 				{
 				case 0:
-					type = UpgradeType.Mech;
+					type = UpgradeType.MECH;
 					break;
 				case 1:
-					type = UpgradeType.Weapon;
+					type = UpgradeType.EQUIPMENT;
 					break;
 				case 2:
-					type = UpgradeType.Equipment;
+					type = UpgradeType.SYSTEM;
 					break;
 				default:
 					__reader.ThrowEnumException(typeof(UpgradeType), rawType);

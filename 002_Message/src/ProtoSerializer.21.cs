@@ -258,7 +258,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     					token261 = ProtoReader.StartSubItem(source);
     					// Each element is read with a null target, so it always gets a fresh
     					// object.
-    					VelmeNix.Client.Message.EventRewardMessage newItem = Read(null, source);
+    					VelmeNix.Client.Message.EventRewardMessage newItem = Read((VelmeNix.Client.Message.EventRewardMessage)null, source);
     					ProtoReader.EndSubItem(token261, source);
     					((List<VelmeNix.Client.Message.EventRewardMessage>)tmpColl).Add(newItem);
     				}
@@ -325,7 +325,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     					VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.EventRewardMessage> tmpColl = instance;
     					SubItemToken token263;
     					token263 = ProtoReader.StartSubItem(source);
-    					VelmeNix.Client.Message.EventRewardMessage newItem = Read(null, source);
+    					VelmeNix.Client.Message.EventRewardMessage newItem = Read((VelmeNix.Client.Message.EventRewardMessage)null, source);
     					ProtoReader.EndSubItem(token263, source);
     					((List<VelmeNix.Client.Message.EventRewardMessage>)tmpColl).Add(newItem);
     				}
@@ -599,7 +599,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     					VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Friend> tmpColl = oldValue228;
     					SubItemToken token227;
     					token227 = ProtoReader.StartSubItem(source);
-    					VelmeNix.Client.Message.Friend newItem = Read(null, source);
+    					VelmeNix.Client.Message.Friend newItem = Read((VelmeNix.Client.Message.Friend)null, source);
     					ProtoReader.EndSubItem(token227, source);
     					((List<VelmeNix.Client.Message.Friend>)tmpColl).Add(newItem);
     				}
@@ -659,7 +659,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     					VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Friend> tmpColl = instance;
     					SubItemToken token230;
     					token230 = ProtoReader.StartSubItem(source);
-    					VelmeNix.Client.Message.Friend newItem = Read(null, source);
+    					VelmeNix.Client.Message.Friend newItem = Read((VelmeNix.Client.Message.Friend)null, source);
     					ProtoReader.EndSubItem(token230, source);
     					((List<VelmeNix.Client.Message.Friend>)tmpColl).Add(newItem);
     				}

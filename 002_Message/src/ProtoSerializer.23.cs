@@ -96,7 +96,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		int value_place = value.place;
 		if (value_place != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
 			// Int32 is written as a plain varint. For example, 300 takes two bytes (0xAC 0x02),
 			// but any negative value is sign-extended and takes ten bytes.
 			ProtoWriter.WriteInt32(value_place, proto);
@@ -104,7 +104,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		int value_scores = value.scores;
 		if (value_scores != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
 			ProtoWriter.WriteInt32(value_scores, proto);
 		}
 		Friend value_player = value.player;
@@ -225,22 +225,22 @@ public sealed partial class ProtoSerializer : TypeModel
 		// its own default.
 		if (value_store != default(Store))
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
 			// Enum members are mapped to fixed wire numbers. The encoded values do not follow the
 			// enum's underlying numbers.
 			switch (value_store)
 			{
-			case Store.None:
+			case Store.APPLE:
 			{
 				ProtoWriter.WriteInt32(0, proto);
 				break;
 			}
-			case Store.GooglePlayStore:
+			case Store.GOOGLE:
 			{
 				ProtoWriter.WriteInt32(1, proto);
 				break;
 			}
-			case Store.AppStore:
+			case Store.UNDEFINED:
 			{
 				ProtoWriter.WriteInt32(2, proto);
 				break;
@@ -324,17 +324,17 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 				case 0:
 				{
-					value_store = Store.None;
+					value_store = Store.APPLE;
 					break;
 				}
 				case 1:
 				{
-					value_store = Store.GooglePlayStore;
+					value_store = Store.GOOGLE;
 					break;
 				}
 				case 2:
 				{
-					value_store = Store.AppStore;
+					value_store = Store.UNDEFINED;
 					break;
 				}
 				default:
@@ -452,7 +452,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		int value_key = value.key;
 		if (value_key != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
 			ProtoWriter.WriteInt32(value_key, proto);
 		}
 		IdWithType value_value = value.value;
@@ -676,13 +676,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int value_days = value.days;
 		if (value_days != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
 			ProtoWriter.WriteInt32(value_days, proto);
 		}
 		int value_hardPrice = value.hardPrice;
 		if (value_hardPrice != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, proto);
 			ProtoWriter.WriteInt32(value_hardPrice, proto);
 		}
 	}
@@ -747,7 +747,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// Zero milliseconds is omitted. A negative value still writes as a ten-byte varint.
 		if (value_millis != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, proto);
 			ProtoWriter.WriteInt64(value_millis, proto);
 		}
 	}
@@ -811,13 +811,13 @@ public sealed partial class ProtoSerializer : TypeModel
 		int value_sceneNumber = value.sceneNumber;
 		if (value_sceneNumber != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, proto);
 			ProtoWriter.WriteInt32(value_sceneNumber, proto);
 		}
 		int value_sceneTo = value.sceneTo;
 		if (value_sceneTo != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, proto);
 			ProtoWriter.WriteInt32(value_sceneTo, proto);
 		}
 		bool value_terminator = value.terminator;
@@ -825,7 +825,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		// value the instance already had.
 		if (value_terminator)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, proto);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, proto);
 			ProtoWriter.WriteBoolean(value_terminator, proto);
 		}
 	}

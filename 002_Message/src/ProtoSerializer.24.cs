@@ -16,22 +16,22 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// may not be the zero member.
 			if (c != 0) {
 				switch(c) {
-					case VelmeNix.Client.Message.UpgradeType.FreeSoft:
-						ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+					case VelmeNix.Client.Message.UpgradeType.MECH:
+						ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 						ProtoWriter.WriteInt32((int)(object)c, b);
 						break;
-					case VelmeNix.Client.Message.UpgradeType.PaidSoft:
-						ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+					case VelmeNix.Client.Message.UpgradeType.EQUIPMENT:
+						ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 						ProtoWriter.WriteInt32((int)(object)c, b);
 						break;
-					case VelmeNix.Client.Message.UpgradeType.PaidHard:
-						ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+					case VelmeNix.Client.Message.UpgradeType.SYSTEM:
+						ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 						ProtoWriter.WriteInt32((int)(object)c, b);
 						break;
 					// The header is written before the throw, so the output is incomplete once an
 					// undefined value reaches here.
 					default:
-						ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+						ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 						ProtoWriter.ThrowEnumException(b, (object)c);
 						break;
 				}
@@ -47,31 +47,31 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// Zero is the protobuf default and is left off the wire. For nextLevel = 300, the
 			// bytes are 0x18 (field 3, varint) followed by 0xAC 0x02.
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}{
 			int c = a.displayLevel;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}{
 			int c = a.upgradeTime;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}{
 			long c = a.startTime;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 				ProtoWriter.WriteInt64(c, b);
 			}
 		}{
 			int c = a.skipHardCost;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}
@@ -90,16 +90,16 @@ public sealed partial class ProtoSerializer : TypeModel {
 					e = (int)b.ReadInt32();
 					// Wire numbers map to members through this table, not by casting, so the
 					// member order and these case labels must stay in step. Wire 0 becomes
-					// FreeSoft.
+					// MECH.
 					switch(e) {
 						case 0:
-							d = VelmeNix.Client.Message.UpgradeType.FreeSoft;
+							d = VelmeNix.Client.Message.UpgradeType.MECH;
 							break;
 						case 1:
-							d = VelmeNix.Client.Message.UpgradeType.PaidSoft;
+							d = VelmeNix.Client.Message.UpgradeType.EQUIPMENT;
 							break;
 						case 2:
-							d = VelmeNix.Client.Message.UpgradeType.PaidHard;
+							d = VelmeNix.Client.Message.UpgradeType.SYSTEM;
 							break;
 						default:
 							// An unknown wire number throws rather than being stored. A new member
@@ -169,13 +169,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// 32-bit, and the reader must use the matching width for each field number.
 			long c = a.softCount;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				ProtoWriter.WriteInt64(c, b);
 			}
 		}{
 			int c = a.hardCount;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}{
@@ -183,31 +183,31 @@ public sealed partial class ProtoSerializer : TypeModel {
 			// bytes on the wire, while 5 takes one.
 			int c = a.deltaSoft;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}{
 			int c = a.deltaHard;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}{
 			int c = a.deltaRp;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 				ProtoWriter.WriteInt32(c, b);
 			}
 		}{
 			long c = a.premiumUntil;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
 				ProtoWriter.WriteInt64(c, b);
 			}
 		}{
 			long c = a.premiumDelta;
 			if (c != 0) {
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 				ProtoWriter.WriteInt64(c, b);
 			}
 		}
@@ -277,21 +277,21 @@ public sealed partial class ProtoSerializer : TypeModel {
 	private static void Write(VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus a, ProtoWriter b) {
 		// A standalone enum is wrapped as field 1. Unlike the member fields above, zero is written
 		// here rather than skipped.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); 
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); 
 		switch(a) {
-			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Invited:
+			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.KickCountdown:
+			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Active:
+			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.LeaveCountdown:
+			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Bot:
+			case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
 			default:
@@ -302,24 +302,24 @@ public sealed partial class ProtoSerializer : TypeModel {
 	}
 	private static VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus Read(VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus a, ProtoReader b) {
 		VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus c = default;
-		// Wire 0 to 4 map in declaration order from Invited to Bot. Anything else throws, so the
+		// Wire 0 to 4 map in declaration order from Unknown to Removed. Anything else throws, so the
 		// member list and these labels must change together.
 		int d = b.ReadInt32();
 		switch(d) {
 			case 0:
-				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Invited;
+				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown;
 				break;
 			case 1:
-				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.KickCountdown;
+				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration;
 				break;
 			case 2:
-				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Active;
+				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted;
 				break;
 			case 3:
-				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.LeaveCountdown;
+				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected;
 				break;
 			case 4:
-				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Bot;
+				c = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed;
 				break;
 			default:
 				b.ThrowEnumException(typeof(VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus), d);
@@ -331,15 +331,15 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	#region Local Enum 'VelmeNix.Client.Message.RepairType'
 	private static void Write(VelmeNix.Client.Message.RepairType a, ProtoWriter b) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); 
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); 
 		switch(a) {
-			case VelmeNix.Client.Message.RepairType.Light:
+			case VelmeNix.Client.Message.RepairType.TIME:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.RepairType.Full:
+			case VelmeNix.Client.Message.RepairType.RESERVED:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.RepairType.Mechlab:
+			case VelmeNix.Client.Message.RepairType.MONEY:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
 			default:
@@ -349,17 +349,17 @@ public sealed partial class ProtoSerializer : TypeModel {
 	}
 	private static VelmeNix.Client.Message.RepairType Read(VelmeNix.Client.Message.RepairType a, ProtoReader b) {
 		VelmeNix.Client.Message.RepairType c = default;
-		// Wire 0, 1 and 2 map to Light, Full and Mechlab. Anything else throws.
+		// Wire 0, 1 and 2 map to TIME, RESERVED and MONEY. Anything else throws.
 		int d = b.ReadInt32();
 		switch(d) {
 			case 0:
-				c = VelmeNix.Client.Message.RepairType.Light;
+				c = VelmeNix.Client.Message.RepairType.TIME;
 				break;
 			case 1:
-				c = VelmeNix.Client.Message.RepairType.Full;
+				c = VelmeNix.Client.Message.RepairType.RESERVED;
 				break;
 			case 2:
-				c = VelmeNix.Client.Message.RepairType.Mechlab;
+				c = VelmeNix.Client.Message.RepairType.MONEY;
 				break;
 			default:
 				b.ThrowEnumException(typeof(VelmeNix.Client.Message.RepairType), d);
@@ -371,15 +371,15 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	#region Local Enum 'VelmeNix.Client.Message.Battle.Event.BattleResult'
 	private static void Write(VelmeNix.Client.Message.Battle.Event.BattleResult a, ProtoWriter b) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); 
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); 
 		switch(a) {
-			case VelmeNix.Client.Message.Battle.Event.BattleResult.Tie:
+			case VelmeNix.Client.Message.Battle.Event.BattleResult.WIN:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.Battle.Event.BattleResult.RedAlpha:
+			case VelmeNix.Client.Message.Battle.Event.BattleResult.DRAWN:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.Battle.Event.BattleResult.BlueOmega:
+			case VelmeNix.Client.Message.Battle.Event.BattleResult.LOOSE:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
 			default:
@@ -389,17 +389,17 @@ public sealed partial class ProtoSerializer : TypeModel {
 	}
 	private static VelmeNix.Client.Message.Battle.Event.BattleResult Read(VelmeNix.Client.Message.Battle.Event.BattleResult a, ProtoReader b) {
 		VelmeNix.Client.Message.Battle.Event.BattleResult c = default;
-		// Wire 0, 1 and 2 map to Tie, RedAlpha and BlueOmega. Anything else throws.
+		// Wire 0, 1 and 2 map to WIN, DRAWN and LOOSE. Anything else throws.
 		int d = b.ReadInt32();
 		switch(d) {
 			case 0:
-				c = VelmeNix.Client.Message.Battle.Event.BattleResult.Tie;
+				c = VelmeNix.Client.Message.Battle.Event.BattleResult.WIN;
 				break;
 			case 1:
-				c = VelmeNix.Client.Message.Battle.Event.BattleResult.RedAlpha;
+				c = VelmeNix.Client.Message.Battle.Event.BattleResult.DRAWN;
 				break;
 			case 2:
-				c = VelmeNix.Client.Message.Battle.Event.BattleResult.BlueOmega;
+				c = VelmeNix.Client.Message.Battle.Event.BattleResult.LOOSE;
 				break;
 			default:
 				b.ThrowEnumException(typeof(VelmeNix.Client.Message.Battle.Event.BattleResult), d);
@@ -411,15 +411,15 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	#region Local Enum 'VelmeNix.Client.Message.Battle.Event.FinishType'
 	private static void Write(VelmeNix.Client.Message.Battle.Event.FinishType a, ProtoWriter b) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); 
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); 
 		switch(a) {
-			case VelmeNix.Client.Message.Battle.Event.FinishType.Kill:
+			case VelmeNix.Client.Message.Battle.Event.FinishType.SCORES:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.Battle.Event.FinishType.TimeLimit:
+			case VelmeNix.Client.Message.Battle.Event.FinishType.KILLS:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.Battle.Event.FinishType.Retreat:
+			case VelmeNix.Client.Message.Battle.Event.FinishType.TIME:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
 			default:
@@ -429,17 +429,17 @@ public sealed partial class ProtoSerializer : TypeModel {
 	}
 	private static VelmeNix.Client.Message.Battle.Event.FinishType Read(VelmeNix.Client.Message.Battle.Event.FinishType a, ProtoReader b) {
 		VelmeNix.Client.Message.Battle.Event.FinishType c = default;
-		// Wire 0, 1 and 2 map to Kill, TimeLimit and Retreat. Anything else throws.
+		// Wire 0, 1 and 2 map to SCORES, KILLS and TIME. Anything else throws.
 		int d = b.ReadInt32();
 		switch(d) {
 			case 0:
-				c = VelmeNix.Client.Message.Battle.Event.FinishType.Kill;
+				c = VelmeNix.Client.Message.Battle.Event.FinishType.SCORES;
 				break;
 			case 1:
-				c = VelmeNix.Client.Message.Battle.Event.FinishType.TimeLimit;
+				c = VelmeNix.Client.Message.Battle.Event.FinishType.KILLS;
 				break;
 			case 2:
-				c = VelmeNix.Client.Message.Battle.Event.FinishType.Retreat;
+				c = VelmeNix.Client.Message.Battle.Event.FinishType.TIME;
 				break;
 			default:
 				b.ThrowEnumException(typeof(VelmeNix.Client.Message.Battle.Event.FinishType), d);
@@ -451,15 +451,15 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	#region Local Enum 'VelmeNix.Client.Message.UpgradeType'
 	private static void Write(VelmeNix.Client.Message.UpgradeType a, ProtoWriter b) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); 
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); 
 		switch(a) {
-			case VelmeNix.Client.Message.UpgradeType.FreeSoft:
+			case VelmeNix.Client.Message.UpgradeType.MECH:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.UpgradeType.PaidSoft:
+			case VelmeNix.Client.Message.UpgradeType.EQUIPMENT:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.UpgradeType.PaidHard:
+			case VelmeNix.Client.Message.UpgradeType.SYSTEM:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
 			default:
@@ -474,13 +474,13 @@ public sealed partial class ProtoSerializer : TypeModel {
 		int d = b.ReadInt32();
 		switch(d) {
 			case 0:
-				c = VelmeNix.Client.Message.UpgradeType.FreeSoft;
+				c = VelmeNix.Client.Message.UpgradeType.MECH;
 				break;
 			case 1:
-				c = VelmeNix.Client.Message.UpgradeType.PaidSoft;
+				c = VelmeNix.Client.Message.UpgradeType.EQUIPMENT;
 				break;
 			case 2:
-				c = VelmeNix.Client.Message.UpgradeType.PaidHard;
+				c = VelmeNix.Client.Message.UpgradeType.SYSTEM;
 				break;
 			default:
 				b.ThrowEnumException(typeof(VelmeNix.Client.Message.UpgradeType), d);
@@ -492,15 +492,15 @@ public sealed partial class ProtoSerializer : TypeModel {
 
 	#region Local Enum 'VelmeNix.Client.Message.Store'
 	private static void Write(VelmeNix.Client.Message.Store a, ProtoWriter b) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b); 
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); 
 		switch(a) {
-			case VelmeNix.Client.Message.Store.Amazon:
+			case VelmeNix.Client.Message.Store.APPLE:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.Store.Apple:
+			case VelmeNix.Client.Message.Store.GOOGLE:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
-			case VelmeNix.Client.Message.Store.Google:
+			case VelmeNix.Client.Message.Store.UNDEFINED:
 				ProtoWriter.WriteInt32((int)(object)a, b);
 				break;
 			default:
@@ -510,17 +510,17 @@ public sealed partial class ProtoSerializer : TypeModel {
 	}
 	private static VelmeNix.Client.Message.Store Read(VelmeNix.Client.Message.Store a, ProtoReader b) {
 		VelmeNix.Client.Message.Store c = default;
-		// Wire 0, 1 and 2 map to Amazon, Apple and Google. Anything else throws.
+		// Wire 0, 1 and 2 map to APPLE, GOOGLE and UNDEFINED. Anything else throws.
 		int d = b.ReadInt32();
 		switch(d) {
 			case 0:
-				c = VelmeNix.Client.Message.Store.Amazon;
+				c = VelmeNix.Client.Message.Store.APPLE;
 				break;
 			case 1:
-				c = VelmeNix.Client.Message.Store.Apple;
+				c = VelmeNix.Client.Message.Store.GOOGLE;
 				break;
 			case 2:
-				c = VelmeNix.Client.Message.Store.Google;
+				c = VelmeNix.Client.Message.Store.UNDEFINED;
 				break;
 			default:
 				b.ThrowEnumException(typeof(VelmeNix.Client.Message.Store), d);

@@ -10,11 +10,188 @@ using VelmeNix.Client.Message.Battle.Event;
     public sealed partial class ProtoSerializer : TypeModel
     {
         /// <summary>
+        /// Picks the writer for one message type by key, key for key as in Deserialize. Enum keys
+        /// unbox value to the enum; a key outside 0 to 165 writes nothing.
+        /// </summary>
+        protected override void Serialize(int key, object value, ProtoWriter dest)
+        {
+            switch (key)
+            {
+                case 0:  Write((FindedPlayer)value, dest); return;
+                case 1:  Write((BeanWithId)value, dest); return;
+                case 2:  Write((AddAndEquipMessage)value, dest); return;
+                case 3:  Write((BattleLog)value, dest); return;
+                case 4:  Write((FullPlayer)value, dest); return;
+                case 5:  Write((FullTypeMessage)value, dest); return;
+                case 6:  Write((EquipmentFullTypeMessage)value, dest); return;
+                case 7:  Write((MechFullTypeMessage)value, dest); return;
+                case 8:  Write((SystemFullTypeMessage)value, dest); return;
+                case 9:  Write((IdWithSlotMessage)value, dest); return;
+                case 10:  Write((InvitePlatoonMessage)value, dest); return;
+                case 11:  Write((PlayerSystem)value, dest); return;
+                case 12:  Write((RepairMessage)value, dest); return;
+                case 13:  Write((SubscriptionRequestMessage)value, dest); return;
+                case 14:  Write((SuggestionMessage)value, dest); return;
+                case 15:  Write((TypeMessage)value, dest); return;
+                case 16:  Write((MechTypeMessage)value, dest); return;
+                case 17:  Write((TypeWithMechLevelMessage)value, dest); return;
+                case 18:  Write((UpgradableBean)value, dest); return;
+                case 19:  Write((Equipment)value, dest); return;
+                case 20:  Write((MechMessage)value, dest); return;
+                case 21:  Write((UpgradeEndResponse)value, dest); return;
+                case 22:  Write((VerifyPremium)value, dest); return;
+                case 23:  Write((BeanWithInt)value, dest); return;
+                case 24:  Write((BeanWithLong)value, dest); return;
+                case 25:  Write((GarageRequestMessage)value, dest); return;
+                case 26:  Write((BadgeRequestMessage)value, dest); return;
+                case 27:  Write((LabCheckpointInfo)value, dest); return;
+                case 28:  Write((LaboratoryMessage)value, dest); return;
+                case 29:  Write((QuestInfo)value, dest); return;
+                case 30:  Write((QuestList)value, dest); return;
+                case 31:  Write((QuestEndResult)value, dest); return;
+                case 32:  Write((ResearchInfo)value, dest); return;
+                case 33:  Write((BadgeResponseMessage)value, dest); return;
+                case 34:  Write((GarageMessage)value, dest); return;
+                case 35:  Write((BattleAbortedEvent)value, dest); return;
+                case 36:  Write((BattleFinishedEvent)value, dest); return;
+                case 37:  Write((CriticalDamageEvent)value, dest); return;
+                case 38:  Write((FlagInstallationEndEvent)value, dest); return;
+                case 39:  Write((FlagInstallationStartEvent)value, dest); return;
+                case 40:  Write((FlagInstalledEvent)value, dest); return;
+                case 41:  Write((FlagStealingEndEvent)value, dest); return;
+                case 42:  Write((FlagStealingStartEvent)value, dest); return;
+                case 43:  Write((FlagStolenEvent)value, dest); return;
+                case 44:  Write((MechDamageEvent)value, dest); return;
+                case 45:  Write((MechDestroyedEvent)value, dest); return;
+                case 46:  Write((ReconnectEvent)value, dest); return;
+                case 47:  Write((SpawnEvent)value, dest); return;
+                case 48:  Write((EquipSystemMessage)value, dest); return;
+                case 49:  Write((StringProperty)value, dest); return;
+                case 50:  Write((AssignRoleToClanParticipantCommand)value, dest); return;
+                case 51:  Write((AssignRoleToClanParticipantResponse)value, dest); return;
+                case 52:  Write((CancelInviteToClanCommand)value, dest); return;
+                case 53:  Write((CancelJoinToClanRequestCommand)value, dest); return;
+                case 54:  Write((ChangeClanOwnerCommand)value, dest); return;
+                case 55:  Write((ChangeClanOwnerResponse)value, dest); return;
+                case 56:  Write((ChangeClanPropertiesCommand)value, dest); return;
+                case 57:  Write((ChangeClanPropertiesResponse)value, dest); return;
+                case 58:  Write((Clan)value, dest); return;
+                case 59:  Write((ClanParticipant)value, dest); return;
+                case 60:  Write((ClanRequestsOfMembership)value, dest); return;
+                case 61:  Write((ClanWithParticipants)value, dest); return;
+                case 62:  Write((CreateClanCommand)value, dest); return;
+                case 63:  Write((CreateClanResponse)value, dest); return;
+                case 64:  Write((CreateJoinToClanRequestCommand)value, dest); return;
+                case 65:  Write((Player)value, dest); return;
+                case 66:  Write((GetClanDetailsResponse)value, dest); return;
+                case 67:  Write((GetClanInvitesOfMembershipQuery)value, dest); return;
+                case 68:  Write((GetClanInvitesOfMembershipResponse)value, dest); return;
+                case 69:  Write((GetClanRequestsOfMembershipQuery)value, dest); return;
+                case 70:  Write((GetClanRequestsOfMembershipResponse)value, dest); return;
+                case 71:  Write((GetClansByNameQuery)value, dest); return;
+                case 72:  Write((GetClansByNameResponse)value, dest); return;
+                case 73:  Write((GetClanSettingsResponse)value, dest); return;
+                case 74:  Write((GetPlayersByNameQuery)value, dest); return;
+                case 75:  Write((GetPlayersByNameResponse)value, dest); return;
+                case 76:  Write((InvitePlayerToClanCommand)value, dest); return;
+                case 77:  Write((InviteToClan)value, dest); return;
+                case 78:  Write((PlayerClan)value, dest); return;
+                case 79:  Write((Price)value, dest); return;
+                case 80:  Write((RemoveParticipantFromClanCommand)value, dest); return;
+                case 81:  Write((ResolveJoinToClanRequestCommand)value, dest); return;
+                case 82:  Write((AcceptInviteToClanCommand)value, dest); return;
+                case 83:  Write((AcceptInviteToClanResponse)value, dest); return;
+                case 84:  Write((GetPlayerInvitesToClanQuery)value, dest); return;
+                case 85:  Write((GetPlayerInvitesToClanResponse)value, dest); return;
+                case 86:  Write((GetPlayerRequestsToClanQuery)value, dest); return;
+                case 87:  Write((GetPlayerRequestsToClanResponse)value, dest); return;
+                case 88:  Write((PlayerInviteToClan)value, dest); return;
+                case 89:  Write((PlayerRequestToClan)value, dest); return;
+                case 90:  Write((RejectInviteToClanCommand)value, dest); return;
+                case 91:  Write((Window)value, dest); return;
+                case 92:  Write((AbstractMessage)value, dest); return;
+                case 93:  Write((Collection<Equipment>)value, dest); return;
+                case 94:  Write((Collection<PlayerSystem>)value, dest); return;
+                case 95:  Write((Collection<MechMessage>)value, dest); return;
+                case 96:  Write((Collection<UpgradeResponse>)value, dest); return;
+                case 97:  Write((Collection<DoneUpgrade>)value, dest); return;
+                case 98:  Write((Collection<int>)value, dest); return;
+                case 99:  Write((Collection<ResearchInfo>)value, dest); return;
+                case 100:  Write((Collection<LabCheckpointInfo>)value, dest); return;
+                case 101:  Write((Collection<TutorialHighlights>)value, dest); return;
+                case 102:  Write((Collection<QuestInfo>)value, dest); return;
+                case 103:  Write((Collection<string>)value, dest); return;
+                case 104:  Write((AddLevelResponse)value, dest); return;
+                case 105:  Write((AddSlotResponse)value, dest); return;
+                case 106:  Write((AllTypesMessage)value, dest); return;
+                case 107:  Write((Collection<MechFullTypeMessage>)value, dest); return;
+                case 108:  Write((Collection<EquipmentFullTypeMessage>)value, dest); return;
+                case 109:  Write((Collection<SystemFullTypeMessage>)value, dest); return;
+                case 110:  Write((AnalyticBundle)value, dest); return;
+                case 111:  Write((AttachPushMessage)value, dest); return;
+                case 112:  Write((VelmeNix.Client.Message.Battle.BattleResultMessage)value, dest); return;
+                case 113:  Write((Collection<VelmeNix.Client.Message.Battle.ScoreLineMessage>)value, dest); return;
+                case 114:  Write((VelmeNix.Client.Message.Battle.Event.BattleEvent)value, dest); return;
+                case 115:  Write((VelmeNix.Client.Message.Battle.Reward)value, dest); return;
+                case 116:  Write((VelmeNix.Client.Message.Battle.ScoreLine)value, dest); return;
+                case 117:  Write((VelmeNix.Client.Message.Battle.ScoreLineMessage)value, dest); return;
+                case 118:  Write((BeanWithName)value, dest); return;
+                case 119:  Write((Cheat)value, dest); return;
+                case 120:  Write((CustomParamsMessage)value, dest); return;
+                case 121:  Write((DoneUpgrade)value, dest); return;
+                case 122:  Write((EquipEquipmentMessage)value, dest); return;
+                case 123:  Write((ErrorMessage)value, dest); return;
+                case 124:  Write((EventListMessage)value, dest); return;
+                case 125:  Write((Collection<EventMessage>)value, dest); return;
+                case 126:  Write((Collection<FinishedEventInfoMessage>)value, dest); return;
+                case 127:  Write((EventMessage)value, dest); return;
+                case 128:  Write((Collection<EventRewardPlaceMessage>)value, dest); return;
+                case 129:  Write((EventRatingMessage)value, dest); return;
+                case 130:  Write((Collection<RatingPlaceMessage>)value, dest); return;
+                case 131:  Write((EventRewardMessage)value, dest); return;
+                case 132:  Write((EventRewardPlaceMessage)value, dest); return;
+                case 133:  Write((Collection<EventRewardMessage>)value, dest); return;
+                case 134:  Write((FinishedEventInfoMessage)value, dest); return;
+                case 135:  Write((Friend)value, dest); return;
+                case 136:  Write((FriendList)value, dest); return;
+                case 137:  Write((Collection<Friend>)value, dest); return;
+                case 138:  Write((GarageReward)value, dest); return;
+                case 139:  Write((Identity)value, dest); return;
+                case 140:  Write((IdentityList)value, dest); return;
+                case 141:  Write((IdWithType)value, dest); return;
+                case 142:  Write((IntBean)value, dest); return;
+                case 143:  Write((IntList)value, dest); return;
+                case 144:  Write((IntToInt)value, dest); return;
+                case 145:  Write((LoginMessage)value, dest); return;
+                case 146:  Write((MatchMakingParams)value, dest); return;
+                case 147:  Write((MechMessageList)value, dest); return;
+                case 148:  Write((PricesResponseMessage)value, dest); return;
+                case 149:  Write((RatingPlaceMessage)value, dest); return;
+                case 150:  Write((RegisterPurchaseMessage)value, dest); return;
+                case 151:  Write((SessionMessage)value, dest); return;
+                case 152:  Write((SlotsKeyValuePair)value, dest); return;
+                case 153:  Write((SubscriptionListMessage)value, dest); return;
+                case 154:  Write((Collection<SubscriptionMessage>)value, dest); return;
+                case 155:  Write((SubscriptionMessage)value, dest); return;
+                case 156:  Write((TimeMessage)value, dest); return;
+                case 157:  Write((TutorialHighlights)value, dest); return;
+                case 158:  Write((UpgradeResponse)value, dest); return;
+                case 159:  Write((VerifyPurchaseResponse)value, dest); return;
+                case 160:  Write((ClanMembershipStatus)value, dest); return;
+                case 161:  Write((RepairType)value, dest); return;
+                case 162:  Write((BattleResult)value, dest); return;
+                case 163:  Write((FinishType)value, dest); return;
+                case 164:  Write((UpgradeType)value, dest); return;
+                case 165:  Write((Store)value, dest); return;
+            }
+        }
+
+        /// <summary>
         /// Picks the reader for one message type by key. value is the instance to fill, or null
         /// when none exists yet. Each branch returns the object that was read, and enum results
         /// come back boxed.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoReader source)
         {
             // Each key belongs to exactly one type. If cases are renumbered or swapped, a message
             // goes to the wrong reader. A non-null value of another type then fails the cast with

@@ -33,29 +33,29 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                 // Wire numbers come from these comparisons, not from the enum's underlying values,
                 // so reordering or renumbering the enum members does not change the encoding. The
                 // numbers 0 to 4 must stay in step with the matching chain in Read.
-                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Undefined))
+                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown))
                 {
-                    // Undefined is still written as 0 inside the repeated field, so element count
+                    // Unknown is still written as 0 inside the repeated field, so element count
                     // and positions survive a round trip.
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     continue;
                 }
-                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Joined))
+                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration))
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     continue;
                 }
-                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.InvitedByClan))
+                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted))
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     continue;
                 }
-                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.AppliedToJoinInClan))
+                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected))
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     continue;
                 }
-                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.AwaitingClanConfirmation))
+                if ((status == global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed))
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     continue;
@@ -136,31 +136,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                 int rawValue = reader.ReadInt32();
                                 if ((rawValue == 0))
                                 {
-                                    status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Undefined;
+                                    status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown;
                                 }
                                 else
                                 {
                                     if ((rawValue == 1))
                                     {
-                                        status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Joined;
+                                        status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration;
                                     }
                                     else
                                     {
                                         if ((rawValue == 2))
                                         {
-                                            status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.InvitedByClan;
+                                            status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted;
                                         }
                                         else
                                         {
                                             if ((rawValue == 3))
                                             {
-                                                status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.AppliedToJoinInClan;
+                                                status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected;
                                             }
                                             else
                                             {
                                                 if ((rawValue == 4))
                                                 {
-                                                    status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.AwaitingClanConfirmation;
+                                                    status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed;
                                                 }
                                                 else
                                                 {
@@ -192,31 +192,31 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
                                 int packedValue = reader.ReadInt32();
                                 if ((packedValue == 0))
                                 {
-                                    status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Undefined;
+                                    status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown;
                                 }
                                 else
                                 {
                                     if ((packedValue == 1))
                                     {
-                                        status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Joined;
+                                        status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration;
                                     }
                                     else
                                     {
                                         if ((packedValue == 2))
                                         {
-                                            status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.InvitedByClan;
+                                            status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted;
                                         }
                                         else
                                         {
                                             if ((packedValue == 3))
                                             {
-                                                status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.AppliedToJoinInClan;
+                                                status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected;
                                             }
                                             else
                                             {
                                                 if ((packedValue == 4))
                                                 {
-                                                    status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.AwaitingClanConfirmation;
+                                                    status = global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed;
                                                 }
                                                 else
                                                 {
@@ -242,7 +242,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 
                         // Appends rather than replaces. Statuses already on the object stay in
                         // front, and each pass over field 2 adds to the end. Example: an existing
-                        // [Joined] plus two read values [InvitedByClan, AppliedToJoinInClan] gives
+                        // [UnderConsideration] plus two read values [Accepted, Rejected] gives
                         // a three-element array in that order. Runs of field 2 separated by other
                         // fields are therefore concatenated, not overwritten.
                         global::VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus[] existing = oldStatuses;

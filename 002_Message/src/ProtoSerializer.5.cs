@@ -155,20 +155,20 @@ if ((object)instance.GetType() != (object)typeof(VelmeNix.Client.Api.V1.Players.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     switch (tmp[i])
                     {
-                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined, dest);
+                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown, dest);
                             break;
-                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested, dest);
+                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration, dest);
                             break;
-                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember, dest);
+                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted, dest);
                             break;
-                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected, dest);
+                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected, dest);
                             break;
-                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled, dest);
+                        case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed, dest);
                             break;
                         default:
                             // A value that is not one of the five named members raises an error
@@ -221,20 +221,20 @@ if ((object)instance.GetType() != (object)typeof(VelmeNix.Client.Api.V1.Players.
                             {
                                 {
                                     int value = source.ReadInt32();
-                                    if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined;
+                                    if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown;
                                     }
-                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested;
+                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration;
                                     }
-                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember;
+                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted;
                                     }
-                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected;
+                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected;
                                     }
-                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled;
+                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed;
                                     }
                                     else {
                                         // A number that matches no named member fails the read.
@@ -257,20 +257,20 @@ if ((object)instance.GetType() != (object)typeof(VelmeNix.Client.Api.V1.Players.
                             {
                                 {
                                     int value = source.ReadInt32();
-                                    if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined;
+                                    if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown;
                                     }
-                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested;
+                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration;
                                     }
-                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember;
+                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted;
                                     }
-                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected;
+                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected;
                                     }
-                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled) {
-                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled;
+                                    else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed) {
+                                        tmp5 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed;
                                     }
                                     else {
                                         source.ThrowEnumException(typeof(VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus), value);
@@ -448,7 +448,7 @@ if ((object)instance.GetType() != (object)typeof(VelmeNix.Client.Api.V1.Players.
     
     /// <summary>
     /// The fields are 1 Clan, 2 CreatedAt, 3 Status and 4 StatusChangedAt. Both timestamps are
-    /// always written. Status is left out when it is CMSUndefined.
+    /// always written. Status is left out when it is Unknown.
     /// </summary>
     private static void Write(VelmeNix.Client.Api.V1.Players.PlayerRequestToClan instance, ProtoBuf.ProtoWriter dest)
     {
@@ -472,27 +472,27 @@ if ((object)instance.GetType() != (object)typeof(VelmeNix.Client.Api.V1.Players.
         }
         {
             var tmp = instance.Status;
-            // CMSUndefined is not written. A reader that sees no field 3 leaves Status as the
+            // Unknown is not written. A reader that sees no field 3 leaves Status as the
             // constructor set it.
-            if (tmp != VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined)
+            if (tmp != VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 switch (tmp)
                 {
-                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined, dest);
+                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown, dest);
                         break;
-                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested, dest);
+                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration, dest);
                         break;
-                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember, dest);
+                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted, dest);
                         break;
-                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected, dest);
+                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected, dest);
                         break;
-                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled, dest);
+                    case VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed, dest);
                         break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp);
@@ -538,20 +538,20 @@ if ((object)instance.GetType() != (object)typeof(VelmeNix.Client.Api.V1.Players.
                     if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new VelmeNix.Client.Api.V1.Players.PlayerRequestToClan(), source);
                     {
                         int value = source.ReadInt32();
-                        if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined) {
-                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSUndefined;
+                        if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown) {
+                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Unknown;
                         }
-                        else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested) {
-                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRequested;
+                        else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration) {
+                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.UnderConsideration;
                         }
-                        else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember) {
-                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSMember;
+                        else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted) {
+                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Accepted;
                         }
-                        else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected) {
-                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSRejected;
+                        else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected) {
+                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Rejected;
                         }
-                        else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled) {
-                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.CMSCancelled;
+                        else if (value == (int)VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed) {
+                            tmp6 = VelmeNix.Client.Api.V1.Clans.ClanMembershipStatus.Removed;
                         }
                         else {
                             // An unknown number fails the read. The default assignment only

@@ -20,7 +20,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 			// Zero is skipped, so on read the property keeps whatever value the target object
 			// already holds.
 			if (c != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteInt32(c, b);
 			}
 		}
@@ -28,7 +28,7 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		{
 			int c = a.End;
 			if (c != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteInt32(c, b);
 			}
 		}

@@ -33,61 +33,61 @@ public sealed partial class ProtoSerializer : TypeModel {
         if (local_level != 0) {
             // The tag byte is (field << 3) | wire type, so field 2 as a varint gives 16. Fields 1
             // to 15 fit in one tag byte.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             // Varints favour small non-negative values: 100 takes one byte and 300 takes two. A
             // negative Int32 is sign-extended and always takes ten bytes.
             ProtoBuf.ProtoWriter.WriteInt32(local_level, (ProtoBuf.ProtoWriter) writer);
         }
         int local_nextLevelThreshold = obj.nextLevelThreshold;
         if (local_nextLevelThreshold != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_nextLevelThreshold, (ProtoBuf.ProtoWriter) writer);
         }
         int local_currentLevelThreshold = obj.currentLevelThreshold;
         if (local_currentLevelThreshold != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_currentLevelThreshold, (ProtoBuf.ProtoWriter) writer);
         }
         int local_experience = obj.experience;
         if (local_experience != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_experience, (ProtoBuf.ProtoWriter) writer);
         }
         int local_hardMoney = obj.hardMoney;
         if (local_hardMoney != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_hardMoney, (ProtoBuf.ProtoWriter) writer);
         }
         // softMoney is 64-bit and must be read back with ReadInt64. Reading it as Int32 would not
         // hold values beyond the 32-bit range.
         long local_softMoney = obj.softMoney;
         if (local_softMoney != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt64(local_softMoney, (ProtoBuf.ProtoWriter) writer);
         }
         int local_rpMoney = obj.rpMoney;
         if (local_rpMoney != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_rpMoney, (ProtoBuf.ProtoWriter) writer);
         }
         int local_researchPoints = obj.researchPoints;
         if (local_researchPoints != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_researchPoints, (ProtoBuf.ProtoWriter) writer);
         }
         int local_hangarSlotsCount = obj.hangarSlotsCount;
         if (local_hangarSlotsCount != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_hangarSlotsCount, (ProtoBuf.ProtoWriter) writer);
         }
         int local_nextHangarSlotSoftCost = obj.nextHangarSlotSoftCost;
         if (local_nextHangarSlotSoftCost != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_nextHangarSlotSoftCost, (ProtoBuf.ProtoWriter) writer);
         }
         int local_nextHangarSlotHardCost = obj.nextHangarSlotHardCost;
         if (local_nextHangarSlotHardCost != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_nextHangarSlotHardCost, (ProtoBuf.ProtoWriter) writer);
         }
         // Each list element is written as its own repeated field 13, with no count and no packing.
@@ -241,29 +241,29 @@ public sealed partial class ProtoSerializer : TypeModel {
         // A flag is written only when it is true. False and absent therefore read back the same.
         bool local_autoRepair = obj.autoRepair;
         if (local_autoRepair != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteBoolean(local_autoRepair, (ProtoBuf.ProtoWriter) writer);
         }
         // premiumUntil is 64-bit on the wire, like softMoney, and is read back with ReadInt64.
         long local_premiumUntil = obj.premiumUntil;
         if (local_premiumUntil != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt64(local_premiumUntil, (ProtoBuf.ProtoWriter) writer);
         }
         int local_freeRenames = obj.freeRenames;
         if (local_freeRenames != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_freeRenames, (ProtoBuf.ProtoWriter) writer);
         }
         bool local_showLockChangeTarget = obj.showLockChangeTarget;
         if (local_showLockChangeTarget != false) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteBoolean(local_showLockChangeTarget, (ProtoBuf.ProtoWriter) writer);
         }
         // Field 22 as a varint has the tag (22 << 3) | 0 = 176, which takes two bytes.
         int local_score = obj.score;
         if (local_score != 0) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, (ProtoBuf.ProtoWriter) writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, (ProtoBuf.ProtoWriter) writer);
             ProtoBuf.ProtoWriter.WriteInt32(local_score, (ProtoBuf.ProtoWriter) writer);
         }
     }

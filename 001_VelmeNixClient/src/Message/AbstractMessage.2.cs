@@ -233,26 +233,11 @@ namespace VelmeNix.Client.Message {
 		[ProtoMember(3)] [XmlElement] public Collection<RatingPlaceMessage> friends;
 	}
 
-	[ProtoContract]
 	[XmlType("eventRewardMessage")]
-	public class EventRewardMessage {
-		[ProtoMember(1)] public string rewardType;
-		[ProtoMember(2)] public int soft;
-		[ProtoMember(3)] public int hard;
-		[ProtoMember(4)] public int rp;
-		[ProtoMember(5)] public int exp;
-		[ProtoMember(6)] public string type;
-		[ProtoMember(7)] public int level;
-		[ProtoMember(8)] public int maxCount;
-	}
+	public partial class EventRewardMessage {}
 
-	[ProtoContract]
 	[XmlType("eventRewardPositionMessage")]
-	public class EventRewardPlaceMessage {
-		[ProtoMember(1)] public int fromPlace;
-		[ProtoMember(2)] public int toPlace;
-		[ProtoMember(3)] [XmlElement] public Collection<EventRewardMessage> rewards;
-	}
+	public partial class EventRewardPlaceMessage {}
 
 	public class EventRewardType {
 		public const string CURRENCY = "CURRENCY";
@@ -260,30 +245,15 @@ namespace VelmeNix.Client.Message {
 		public const string MECH = "MECH";
 	}
 
-	[ProtoContract]
 	[XmlType("finishedEventInfoMessage")]
-	public class FinishedEventInfoMessage {
-		[ProtoMember(1)] public string id;
-		[ProtoMember(2)] public string name;
-		[ProtoMember(3)] public int eventPlace;
-		[ProtoMember(4)] public int scores;
-		[ProtoMember(5)] public EventRewardPlaceMessage userPosition;
-	}
+	public partial class FinishedEventInfoMessage {}
 
-	[ProtoContract]
 	[XmlRoot("friend")]
 	[XmlType("friend")]
-	public class Friend {
-		[ProtoMember(1)] public Identity identity;
-		[ProtoMember(2)] public string playerId;
-		[ProtoMember(3)] public string name;
-	}
+	public partial class Friend {}
 
-	[ProtoContract]
 	[XmlType("friendListMessage")]
-	public class FriendList {
-		[ProtoMember(1)] [XmlElement] public Collection<Friend> friends;
-	}
+	public partial class FriendList {}
 
 	[ProtoContract]
 	[XmlType("fullPlayer")]

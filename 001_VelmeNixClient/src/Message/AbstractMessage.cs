@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using VelmeNix.Client.Api.V1.Quest;
 using ProtoBuf;
 
 namespace VelmeNix.Client.Message

@@ -1,5 +1,4 @@
 using VelmeNix.Client.Message.Battle.Event;
-using VelmeNix.Client.Message.Encoding;
 using ProtoBuf;
 using System.Xml.Serialization;
 

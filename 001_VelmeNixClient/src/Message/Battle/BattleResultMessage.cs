@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using VelmeNix.Client.Api.V1.Quest;
-using VelmeNix.Client.Message.Encoding;
 using ProtoBuf;
 
 namespace VelmeNix.Client.Message.Battle

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using VelmeNix.Client.Message;
 
-namespace VelmeNix.Client.Message
-{
 	public sealed partial class ProtoSerializer : TypeModel
 	{
 		/// <summary>
@@ -724,4 +723,3 @@ namespace VelmeNix.Client.Message
 			return instance;
 		}
 	}
-}

@@ -31,6 +31,7 @@ namespace VelmeNix.Client.Message
 		/// </summary>
 		private global::VelmeNix.Client.Message.Collection<global::VelmeNix.Client.Message.EventRewardMessage> _rewards = new global::VelmeNix.Client.Message.Collection<global::VelmeNix.Client.Message.EventRewardMessage>();
 		[global::ProtoBuf.ProtoMember(3, Name=@"rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.Xml.Serialization.XmlElement]
 		public global::VelmeNix.Client.Message.Collection<global::VelmeNix.Client.Message.EventRewardMessage> rewards
 		{
 			get { return _rewards; }

@@ -11,6 +11,7 @@ namespace VelmeNix.Client.Message
 		/// </summary>
 		private global::VelmeNix.Client.Message.Collection<global::VelmeNix.Client.Message.Friend> _friends = new global::VelmeNix.Client.Message.Collection<global::VelmeNix.Client.Message.Friend>();
 		[global::ProtoBuf.ProtoMember(1, Name=@"friends", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.Xml.Serialization.XmlElement]
 		public global::VelmeNix.Client.Message.Collection<global::VelmeNix.Client.Message.Friend> friends
 		{
 			get { return _friends; }
