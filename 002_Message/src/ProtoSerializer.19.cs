@@ -617,7 +617,7 @@ public sealed partial class ProtoSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// Reads a DoneUpgrade. Type is only assigned when field 1 is present, so a Mech upgrade, which
+	/// Reads a DoneUpgrade. Type is only assigned when field 1 is present, so a MECH upgrade, which
 	/// is never written, keeps the object's own default.
 	/// </summary>
 	private static DoneUpgrade Read(DoneUpgrade instance, ProtoReader __reader)
