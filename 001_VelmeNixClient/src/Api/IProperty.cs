@@ -14,6 +14,6 @@ namespace VelmeNix.Client.Api
 	public interface IProperty<T>
 	{
 		bool IsSpecified { get; }
-		string Value { get; }
+		T Value { get; }
 	}
 }
