@@ -6,82 +6,76 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// End=5 produce just field 2: header byte 0x10 ((2 &lt;&lt; 3) | Varint) followed by 0x05. A
 	/// negative value still goes out as a plain Varint, so it takes ten bytes.
 	/// </summary>
-	private static void Write(VelmeNix.Client.Api.Window a, ProtoBuf.ProtoWriter b)
+	private static void Write(VelmeNix.Client.Api.Window instance, ProtoBuf.ProtoWriter dest)
 	{
 		// Window has no registered subtypes, so a derived instance can't be encoded here and is
 		// rejected instead of being silently truncated.
-		if (a.GetType() != typeof(VelmeNix.Client.Api.Window))
+		if (instance.GetType() != typeof(VelmeNix.Client.Api.Window))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Api.Window), a.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Api.Window), instance.GetType());
 		}
 		//[ProtoBuf.ProtoMember(1)]
 		{
-			int c = a.Start;
+			int value = instance.Start;
 			// Zero is skipped, so on read the property keeps whatever value the target object
 			// already holds.
-			if (c != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(c, b);
+			if (value != default(int)) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 		}
 		//[ProtoBuf.ProtoMember(2)]
 		{
-			int c = a.End;
-			if (c != default(int)) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(c, b);
+			int value = instance.End;
+			if (value != default(int)) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 			}
 		}
 	}
 
 	/// <summary>
-	/// Merges into a if one is given. Otherwise it creates a Window lazily on the first field and
-	/// registers it with NoteObject so reference tracking sees it. An empty message still returns a
-	/// new instance, never null.
+	/// Merges into instance if one is given. Otherwise it creates a Window lazily on the first field
+	/// and registers it with NoteObject so reference tracking sees it. An empty message still returns
+	/// a new instance, never null.
 	/// </summary>
-	private static VelmeNix.Client.Api.Window Read(VelmeNix.Client.Api.Window a, ProtoBuf.ProtoReader b)
+	private static VelmeNix.Client.Api.Window Read(VelmeNix.Client.Api.Window instance, ProtoBuf.ProtoReader source)
 	{
-		int c;
-		while ((c = b.ReadFieldHeader())>0) {
-			switch (c) {
+		int field;
+		while ((field = source.ReadFieldHeader())>0) {
+			switch (field) {
 				//member.Start
 			case 1: {
-				if (a == null) {
-					VelmeNix.Client.Api.Window d = new VelmeNix.Client.Api.Window();
-					ProtoBuf.ProtoReader.NoteObject(d, b);
-					a = d;
+				if (instance == null) {
+					instance = new VelmeNix.Client.Api.Window();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int e = b.ReadInt32();
-				a.Start = e;
+				instance.Start = source.ReadInt32();
 				continue;
 			}
 				//member.End
 			case 2: {
-				if (a == null) {
-					VelmeNix.Client.Api.Window d = new VelmeNix.Client.Api.Window();
-					ProtoBuf.ProtoReader.NoteObject(d, b);
-					a = d;
+				if (instance == null) {
+					instance = new VelmeNix.Client.Api.Window();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
-				int e = b.ReadInt32();
-				a.End = e;
+				instance.End = source.ReadInt32();
 				continue;
 			}
 			}
 			// Unknown field numbers are skipped rather than failing, so newer senders can add
 			// fields.
-			if (a == null) {
-				VelmeNix.Client.Api.Window d = new VelmeNix.Client.Api.Window();
-				ProtoBuf.ProtoReader.NoteObject(d, b);
-				a = d;
+			if (instance == null) {
+				instance = new VelmeNix.Client.Api.Window();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
-			b.SkipField();
+			source.SkipField();
 		}
-		if (a == null) {
-			VelmeNix.Client.Api.Window d = new VelmeNix.Client.Api.Window();
-			ProtoBuf.ProtoReader.NoteObject(d, b);
-			a = d;
+		if (instance == null) {
+			instance = new VelmeNix.Client.Api.Window();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
@@ -91,107 +85,107 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// 100 with wire type String encodes as the header bytes 0xA2 0x06, since (100 &lt;&lt; 3) | 2
 	/// = 802.
 	/// </summary>
-	private static void Write(VelmeNix.Client.Message.AbstractMessage a, ProtoBuf.ProtoWriter b)
+	private static void Write(VelmeNix.Client.Message.AbstractMessage instance, ProtoBuf.ProtoWriter dest)
 	{
-		VelmeNix.Client.Message.BeanWithId x = a as VelmeNix.Client.Message.BeanWithId;
-		if (a is VelmeNix.Client.Message.BeanWithId)
+		VelmeNix.Client.Message.BeanWithId beanWithId = instance as VelmeNix.Client.Message.BeanWithId;
+		if (instance is VelmeNix.Client.Message.BeanWithId)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, dest);
 			// A null instance is passed because the nested subtype block belongs to the same
 			// object, so there is nothing separate to reference-track.
-			ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-			Write(x, b);
-			ProtoBuf.ProtoWriter.EndSubItem(d, b);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+			Write(beanWithId, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		else
 		{
-			VelmeNix.Client.Message.BeanWithInt y = a as VelmeNix.Client.Message.BeanWithInt;
-			if (a is VelmeNix.Client.Message.BeanWithInt)
+			VelmeNix.Client.Message.BeanWithInt beanWithInt = instance as VelmeNix.Client.Message.BeanWithInt;
+			if (instance is VelmeNix.Client.Message.BeanWithInt)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-				Write(y, b);
-				ProtoBuf.ProtoWriter.EndSubItem(d, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+				Write(beanWithInt, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			else
 			{
-				VelmeNix.Client.Message.BeanWithLong z = a as VelmeNix.Client.Message.BeanWithLong;
-				if (a is VelmeNix.Client.Message.BeanWithLong)
+				VelmeNix.Client.Message.BeanWithLong beanWithLong = instance as VelmeNix.Client.Message.BeanWithLong;
+				if (instance is VelmeNix.Client.Message.BeanWithLong)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-					Write(z, b);
-					ProtoBuf.ProtoWriter.EndSubItem(d, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+					Write(beanWithLong, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 				else
 				{
-					VelmeNix.Client.Message.GarageRequestMessage aa = a as VelmeNix.Client.Message.GarageRequestMessage;
-					if (a is VelmeNix.Client.Message.GarageRequestMessage)
+					VelmeNix.Client.Message.GarageRequestMessage garageRequestMessage = instance as VelmeNix.Client.Message.GarageRequestMessage;
+					if (instance is VelmeNix.Client.Message.GarageRequestMessage)
 					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, b);
-						ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-						Write(aa, b);
-						ProtoBuf.ProtoWriter.EndSubItem(d, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, dest);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+						Write(garageRequestMessage, dest);
+						ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 					}
 					else
 					{
-						VelmeNix.Client.Message.LabCheckpointInfo ab = a as VelmeNix.Client.Message.LabCheckpointInfo;
-						if (a is VelmeNix.Client.Message.LabCheckpointInfo)
+						VelmeNix.Client.Message.LabCheckpointInfo labCheckpointInfo = instance as VelmeNix.Client.Message.LabCheckpointInfo;
+						if (instance is VelmeNix.Client.Message.LabCheckpointInfo)
 						{
-							ProtoBuf.ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, b);
-							ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-							Write(ab, b);
-							ProtoBuf.ProtoWriter.EndSubItem(d, b);
+							ProtoBuf.ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, dest);
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+							Write(labCheckpointInfo, dest);
+							ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 						}
 						else
 						{
-							VelmeNix.Client.Message.LaboratoryMessage ac = a as VelmeNix.Client.Message.LaboratoryMessage;
-							if (a is VelmeNix.Client.Message.LaboratoryMessage)
+							VelmeNix.Client.Message.LaboratoryMessage laboratoryMessage = instance as VelmeNix.Client.Message.LaboratoryMessage;
+							if (instance is VelmeNix.Client.Message.LaboratoryMessage)
 							{
-								ProtoBuf.ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, b);
-								ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-								Write(ac, b);
-								ProtoBuf.ProtoWriter.EndSubItem(d, b);
+								ProtoBuf.ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, dest);
+								ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+								Write(laboratoryMessage, dest);
+								ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 							}
 							else
 							{
-								VelmeNix.Client.Message.QuestInfo ad = a as VelmeNix.Client.Message.QuestInfo;
-								if (a is VelmeNix.Client.Message.QuestInfo)
+								VelmeNix.Client.Message.QuestInfo questInfo = instance as VelmeNix.Client.Message.QuestInfo;
+								if (instance is VelmeNix.Client.Message.QuestInfo)
 								{
-									ProtoBuf.ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, b);
-									ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-									Write(ad, b);
-									ProtoBuf.ProtoWriter.EndSubItem(d, b);
+									ProtoBuf.ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, dest);
+									ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+									Write(questInfo, dest);
+									ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 								}
 								else
 								{
-									VelmeNix.Client.Message.QuestList ae = a as VelmeNix.Client.Message.QuestList;
-									if (a is VelmeNix.Client.Message.QuestList)
+									VelmeNix.Client.Message.QuestList questList = instance as VelmeNix.Client.Message.QuestList;
+									if (instance is VelmeNix.Client.Message.QuestList)
 									{
-										ProtoBuf.ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.String, b);
-										ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-										Write(ae, b);
-										ProtoBuf.ProtoWriter.EndSubItem(d, b);
+										ProtoBuf.ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.String, dest);
+										ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+										Write(questList, dest);
+										ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 									}
 									else
 									{
-										VelmeNix.Client.Message.ResearchInfo af = a as VelmeNix.Client.Message.ResearchInfo;
-										if (a is VelmeNix.Client.Message.ResearchInfo)
+										VelmeNix.Client.Message.ResearchInfo researchInfo = instance as VelmeNix.Client.Message.ResearchInfo;
+										if (instance is VelmeNix.Client.Message.ResearchInfo)
 										{
-											ProtoBuf.ProtoWriter.WriteFieldHeader(108, ProtoBuf.WireType.String, b);
-											ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-											Write(af, b);
-											ProtoBuf.ProtoWriter.EndSubItem(d, b);
+											ProtoBuf.ProtoWriter.WriteFieldHeader(108, ProtoBuf.WireType.String, dest);
+											ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+											Write(researchInfo, dest);
+											ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 										}
 										else
 										{
-											VelmeNix.Client.Message.BadgeResponseMessage ag = a as VelmeNix.Client.Message.BadgeResponseMessage;
-											if (a is VelmeNix.Client.Message.BadgeResponseMessage)
+											VelmeNix.Client.Message.BadgeResponseMessage badgeResponseMessage = instance as VelmeNix.Client.Message.BadgeResponseMessage;
+											if (instance is VelmeNix.Client.Message.BadgeResponseMessage)
 											{
-												ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.String, b);
-												ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-												Write(ag, b);
-												ProtoBuf.ProtoWriter.EndSubItem(d, b);
+												ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.String, dest);
+												ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+												Write(badgeResponseMessage, dest);
+												ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 											}
 											else
 											{
@@ -199,9 +193,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 												// listed subtypes can be written. Any other derived
 												// type throws, because the reader would have no
 												// field number to rebuild it from.
-												if (a.GetType() != typeof(VelmeNix.Client.Message.AbstractMessage))
+												if (instance.GetType() != typeof(VelmeNix.Client.Message.AbstractMessage))
 												{
-													ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Message.AbstractMessage), a.GetType());
+													ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Message.AbstractMessage), instance.GetType());
 												}
 											}
 										}
@@ -215,27 +209,24 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		//[ProtoBuf.ProtoMember(1)]
 		{
-			VelmeNix.Client.Message.AnalyticBundle c = a.analyticBundle;
+			VelmeNix.Client.Message.AnalyticBundle value = instance.analyticBundle;
 			// A null bundle is omitted, and on read the property is then left untouched.
-			if (c != null) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(c, b);
-				Write(c, b);
-				ProtoBuf.ProtoWriter.EndSubItem(d, b);
+			if (value != null) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
+				Write(value, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		//[ProtoBuf.ProtoMember(2)]
 		{
-			VelmeNix.Client.Message.Collection<string> c = a.completedQuests;
+			VelmeNix.Client.Message.Collection<string> value = instance.completedQuests;
 			// Each entry is written as its own field-2 record (not packed). An empty list writes
 			// nothing, so it reads back as the target's existing value, possibly null.
-			if (c != null) {
-				VelmeNix.Client.Message.Collection<string> e = c;
-				// Iterates the collection as a List<string>, which the read side also relies on
-				// when it adds entries.
-				foreach (string h in ((global::System.Collections.Generic.List<string>)e)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-					ProtoBuf.ProtoWriter.WriteString(h, b);
+			if (value != null) {
+				foreach (string entry in value) {
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+					ProtoBuf.ProtoWriter.WriteString(entry, dest);
 				}
 			}
 		}
@@ -245,56 +236,53 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// Rebuilds the concrete type from whichever 100-109 field appears. The switch must use the
 	/// same numbers as the writer's dispatch, or the wrong class is created.
 	/// </summary>
-	private static VelmeNix.Client.Message.AbstractMessage Read(VelmeNix.Client.Message.AbstractMessage a, ProtoBuf.ProtoReader b)
+	private static VelmeNix.Client.Message.AbstractMessage Read(VelmeNix.Client.Message.AbstractMessage instance, ProtoBuf.ProtoReader source)
 	{
-		int c;
-		while ((c = b.ReadFieldHeader())>0) {
-			switch (c) {
+		int field;
+		while ((field = source.ReadFieldHeader())>0) {
+			switch (field) {
 				//member.analyticBundle
 			case 1: {
-				if (a == null) {
-					VelmeNix.Client.Message.AbstractMessage k = new VelmeNix.Client.Message.AbstractMessage();
-					ProtoBuf.ProtoReader.NoteObject(k, b);
-					a = k;
+				if (instance == null) {
+					instance = new VelmeNix.Client.Message.AbstractMessage();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// The existing bundle is handed to the nested reader so repeated field-1 blocks
 				// merge into one object instead of replacing it.
-				VelmeNix.Client.Message.AnalyticBundle j = a.analyticBundle;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.AnalyticBundle d = Read(j, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
+				VelmeNix.Client.Message.AnalyticBundle existing = instance.analyticBundle;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.AnalyticBundle bundle = Read(existing, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// Only assigns when the nested read produced an object, so an existing bundle is
 				// never cleared here.
-				if (d != null) {
-					a.analyticBundle = d;
+				if (bundle != null) {
+					instance.analyticBundle = bundle;
 				}
 				continue;
 			}
 				//member.completedQuests
 			case 2: {
-				if (a == null) {
-					VelmeNix.Client.Message.AbstractMessage k = new VelmeNix.Client.Message.AbstractMessage();
-					ProtoBuf.ProtoReader.NoteObject(k, b);
-					a = k;
+				if (instance == null) {
+					instance = new VelmeNix.Client.Message.AbstractMessage();
+					ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// Entries are appended to any existing collection. A new collection is created
 				// only when there was none.
-				VelmeNix.Client.Message.Collection<string> j = a.completedQuests;
-				VelmeNix.Client.Message.Collection<string> l = j;
-				if (j == null) {
-					j = new VelmeNix.Client.Message.Collection<string>();
+				VelmeNix.Client.Message.Collection<string> list = instance.completedQuests;
+				VelmeNix.Client.Message.Collection<string> existing = list;
+				if (list == null) {
+					list = new VelmeNix.Client.Message.Collection<string>();
 				}
-				int e = b.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				// Consumes this entry and every directly following field-2 record in one pass.
 				// Records split by other fields re-enter this case and keep appending.
 				do {
-					((global::System.Collections.Generic.List<string>)j).Add(b.ReadString());
-				} while (b.TryReadFieldHeader(e));
+					list.Add(source.ReadString());
+				} while (source.TryReadFieldHeader(fieldNumber));
 				// Assigns back only a newly created collection. An existing one was filled in
 				// place and needs no write-back.
-				l = ((object)l == (object)j) ? null : j;
-				if (l != null) {
-					a.completedQuests = l;
+				if (existing != list) {
+					instance.completedQuests = list;
 				}
 				continue;
 			}
@@ -302,166 +290,164 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 				// Base fields (1, 2) may already have been read into a plain AbstractMessage or
 				// another subtype. Merge copies that state into the new subtype instance, so
 				// nothing read so far is lost when the type changes.
-				if ((a != null) && !(a is VelmeNix.Client.Message.BeanWithId))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.BeanWithId))
 				{
-					VelmeNix.Client.Message.BeanWithId g = new VelmeNix.Client.Message.BeanWithId();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.BeanWithId subtype = new VelmeNix.Client.Message.BeanWithId();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				// When a is still null, this cast yields null and the nested Read creates the
+				// When instance is still null, this cast yields null and the nested Read creates the
 				// subtype itself.
-				VelmeNix.Client.Message.BeanWithId h = (VelmeNix.Client.Message.BeanWithId)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.BeanWithId i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				// The nested reader may return a different instance, so a is replaced and later
+				VelmeNix.Client.Message.BeanWithId item = (VelmeNix.Client.Message.BeanWithId)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.BeanWithId result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				// The nested reader may return a different instance, so instance is replaced and later
 				// fields land on the final object.
-				a = i;
+				instance = result;
 				continue;
 			}
 			case 101: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.BeanWithInt))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.BeanWithInt))
 				{
-					VelmeNix.Client.Message.BeanWithInt g = new VelmeNix.Client.Message.BeanWithInt();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.BeanWithInt subtype = new VelmeNix.Client.Message.BeanWithInt();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.BeanWithInt h = (VelmeNix.Client.Message.BeanWithInt)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.BeanWithInt i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.BeanWithInt item = (VelmeNix.Client.Message.BeanWithInt)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.BeanWithInt result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			case 102: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.BeanWithLong))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.BeanWithLong))
 				{
-					VelmeNix.Client.Message.BeanWithLong g = new VelmeNix.Client.Message.BeanWithLong();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.BeanWithLong subtype = new VelmeNix.Client.Message.BeanWithLong();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.BeanWithLong h = (VelmeNix.Client.Message.BeanWithLong)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.BeanWithLong i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.BeanWithLong item = (VelmeNix.Client.Message.BeanWithLong)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.BeanWithLong result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			case 103: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.GarageRequestMessage))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.GarageRequestMessage))
 				{
-					VelmeNix.Client.Message.GarageRequestMessage g = new VelmeNix.Client.Message.GarageRequestMessage();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.GarageRequestMessage subtype = new VelmeNix.Client.Message.GarageRequestMessage();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.GarageRequestMessage h = (VelmeNix.Client.Message.GarageRequestMessage)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.GarageRequestMessage i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.GarageRequestMessage item = (VelmeNix.Client.Message.GarageRequestMessage)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.GarageRequestMessage result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			case 104: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.LabCheckpointInfo))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.LabCheckpointInfo))
 				{
-					VelmeNix.Client.Message.LabCheckpointInfo g = new VelmeNix.Client.Message.LabCheckpointInfo();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.LabCheckpointInfo subtype = new VelmeNix.Client.Message.LabCheckpointInfo();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.LabCheckpointInfo h = (VelmeNix.Client.Message.LabCheckpointInfo)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.LabCheckpointInfo i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.LabCheckpointInfo item = (VelmeNix.Client.Message.LabCheckpointInfo)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.LabCheckpointInfo result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			case 105: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.LaboratoryMessage))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.LaboratoryMessage))
 				{
-					VelmeNix.Client.Message.LaboratoryMessage g = new VelmeNix.Client.Message.LaboratoryMessage();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.LaboratoryMessage subtype = new VelmeNix.Client.Message.LaboratoryMessage();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.LaboratoryMessage h = (VelmeNix.Client.Message.LaboratoryMessage)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.LaboratoryMessage i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.LaboratoryMessage item = (VelmeNix.Client.Message.LaboratoryMessage)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.LaboratoryMessage result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			case 106: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.QuestInfo))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.QuestInfo))
 				{
-					VelmeNix.Client.Message.QuestInfo g = new VelmeNix.Client.Message.QuestInfo();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.QuestInfo subtype = new VelmeNix.Client.Message.QuestInfo();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.QuestInfo h = (VelmeNix.Client.Message.QuestInfo)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.QuestInfo i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.QuestInfo item = (VelmeNix.Client.Message.QuestInfo)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.QuestInfo result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			case 107: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.QuestList))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.QuestList))
 				{
-					VelmeNix.Client.Message.QuestList g = new VelmeNix.Client.Message.QuestList();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.QuestList subtype = new VelmeNix.Client.Message.QuestList();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.QuestList h = (VelmeNix.Client.Message.QuestList)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.QuestList i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.QuestList item = (VelmeNix.Client.Message.QuestList)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.QuestList result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			case 108: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.ResearchInfo))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.ResearchInfo))
 				{
-					VelmeNix.Client.Message.ResearchInfo g = new VelmeNix.Client.Message.ResearchInfo();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.ResearchInfo subtype = new VelmeNix.Client.Message.ResearchInfo();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.ResearchInfo h = (VelmeNix.Client.Message.ResearchInfo)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.ResearchInfo i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.ResearchInfo item = (VelmeNix.Client.Message.ResearchInfo)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.ResearchInfo result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			case 109: {
-				if ((a != null) && !(a is VelmeNix.Client.Message.BadgeResponseMessage))
+				if ((instance != null) && !(instance is VelmeNix.Client.Message.BadgeResponseMessage))
 				{
-					VelmeNix.Client.Message.BadgeResponseMessage g = new VelmeNix.Client.Message.BadgeResponseMessage();
-					ProtoBuf.ProtoReader.NoteObject(g, b);
-					a = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(b, a, g);
+					VelmeNix.Client.Message.BadgeResponseMessage subtype = new VelmeNix.Client.Message.BadgeResponseMessage();
+					ProtoBuf.ProtoReader.NoteObject(subtype, source);
+					instance = (VelmeNix.Client.Message.AbstractMessage)ProtoBuf.ProtoReader.Merge(source, instance, subtype);
 				}
-				VelmeNix.Client.Message.BadgeResponseMessage h = (VelmeNix.Client.Message.BadgeResponseMessage)a;
-				ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(b);
-				VelmeNix.Client.Message.BadgeResponseMessage i = Read(h, b);
-				ProtoBuf.ProtoReader.EndSubItem(e, b);
-				a = i;
+				VelmeNix.Client.Message.BadgeResponseMessage item = (VelmeNix.Client.Message.BadgeResponseMessage)instance;
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+				VelmeNix.Client.Message.BadgeResponseMessage result = Read(item, source);
+				ProtoBuf.ProtoReader.EndSubItem(token, source);
+				instance = result;
 				continue;
 			}
 			}
 			// An unknown field still forces creation of the base instance before skipping, so the
 			// method never returns null.
-			if (a == null) {
-				VelmeNix.Client.Message.AbstractMessage k = new VelmeNix.Client.Message.AbstractMessage();
-				ProtoBuf.ProtoReader.NoteObject(k, b);
-				a = k;
+			if (instance == null) {
+				instance = new VelmeNix.Client.Message.AbstractMessage();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
-			b.SkipField();
+			source.SkipField();
 		}
 		// Empty input yields a plain AbstractMessage, not one of its subtypes.
-		if (a == null) {
-			VelmeNix.Client.Message.AbstractMessage k = new VelmeNix.Client.Message.AbstractMessage();
-			ProtoBuf.ProtoReader.NoteObject(k, b);
-			a = k;
+		if (instance == null) {
+			instance = new VelmeNix.Client.Message.AbstractMessage();
+			ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
-		return a;
+		return instance;
 	}
 
 	/// <summary>
@@ -469,143 +455,143 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 	/// block, so reusing the numbers 100-109 from AbstractMessage doesn't clash. The tests run in
 	/// order and the first match wins.
 	/// </summary>
-	private static void Write(VelmeNix.Client.Message.BeanWithId a, ProtoBuf.ProtoWriter b)
+	private static void Write(VelmeNix.Client.Message.BeanWithId instance, ProtoBuf.ProtoWriter dest)
 	{
-		VelmeNix.Client.Message.AddAndEquipMessage y = a as VelmeNix.Client.Message.AddAndEquipMessage;
-		if (a is VelmeNix.Client.Message.AddAndEquipMessage)
+		VelmeNix.Client.Message.AddAndEquipMessage addAndEquipMessage = instance as VelmeNix.Client.Message.AddAndEquipMessage;
+		if (instance is VelmeNix.Client.Message.AddAndEquipMessage)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, b);
-			ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-			Write(y, b);
-			ProtoBuf.ProtoWriter.EndSubItem(d, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.String, dest);
+			ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+			Write(addAndEquipMessage, dest);
+			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		else
 		{
-			VelmeNix.Client.Message.Battle.BattleLog z = a as VelmeNix.Client.Message.Battle.BattleLog;
-			if (a is VelmeNix.Client.Message.Battle.BattleLog)
+			VelmeNix.Client.Message.Battle.BattleLog battleLog = instance as VelmeNix.Client.Message.Battle.BattleLog;
+			if (instance is VelmeNix.Client.Message.Battle.BattleLog)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-				Write(z, b);
-				ProtoBuf.ProtoWriter.EndSubItem(d, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+				Write(battleLog, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			else
 			{
-				VelmeNix.Client.Message.FullPlayer aa = a as VelmeNix.Client.Message.FullPlayer;
-				if (a is VelmeNix.Client.Message.FullPlayer)
+				VelmeNix.Client.Message.FullPlayer fullPlayer = instance as VelmeNix.Client.Message.FullPlayer;
+				if (instance is VelmeNix.Client.Message.FullPlayer)
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, b);
-					ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-					Write(aa, b);
-					ProtoBuf.ProtoWriter.EndSubItem(d, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.String, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+					Write(fullPlayer, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 				else
 				{
-					VelmeNix.Client.Message.FullTypeMessage ab = a as VelmeNix.Client.Message.FullTypeMessage;
-					if (a is VelmeNix.Client.Message.FullTypeMessage)
+					VelmeNix.Client.Message.FullTypeMessage fullTypeMessage = instance as VelmeNix.Client.Message.FullTypeMessage;
+					if (instance is VelmeNix.Client.Message.FullTypeMessage)
 					{
-						ProtoBuf.ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, b);
-						ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-						Write(ab, b);
-						ProtoBuf.ProtoWriter.EndSubItem(d, b);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.String, dest);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+						Write(fullTypeMessage, dest);
+						ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 					}
 					else
 					{
-						VelmeNix.Client.Message.IdWithSlotMessage ac = a as VelmeNix.Client.Message.IdWithSlotMessage;
-						if (a is VelmeNix.Client.Message.IdWithSlotMessage)
+						VelmeNix.Client.Message.IdWithSlotMessage idWithSlotMessage = instance as VelmeNix.Client.Message.IdWithSlotMessage;
+						if (instance is VelmeNix.Client.Message.IdWithSlotMessage)
 						{
-							ProtoBuf.ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, b);
-							ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-							Write(ac, b);
-							ProtoBuf.ProtoWriter.EndSubItem(d, b);
+							ProtoBuf.ProtoWriter.WriteFieldHeader(104, ProtoBuf.WireType.String, dest);
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+							Write(idWithSlotMessage, dest);
+							ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 						}
 						else
 						{
-							VelmeNix.Client.Message.InvitePlatoonMessage ad = a as VelmeNix.Client.Message.InvitePlatoonMessage;
-							if (a is VelmeNix.Client.Message.InvitePlatoonMessage)
+							VelmeNix.Client.Message.InvitePlatoonMessage invitePlatoonMessage = instance as VelmeNix.Client.Message.InvitePlatoonMessage;
+							if (instance is VelmeNix.Client.Message.InvitePlatoonMessage)
 							{
-								ProtoBuf.ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, b);
-								ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-								Write(ad, b);
-								ProtoBuf.ProtoWriter.EndSubItem(d, b);
+								ProtoBuf.ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.String, dest);
+								ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+								Write(invitePlatoonMessage, dest);
+								ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 							}
 							else
 							{
-								VelmeNix.Client.Message.PlayerSystem ae = a as VelmeNix.Client.Message.PlayerSystem;
-								if (a is VelmeNix.Client.Message.PlayerSystem)
+								VelmeNix.Client.Message.PlayerSystem playerSystem = instance as VelmeNix.Client.Message.PlayerSystem;
+								if (instance is VelmeNix.Client.Message.PlayerSystem)
 								{
-									ProtoBuf.ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, b);
-									ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-									Write(ae, b);
-									ProtoBuf.ProtoWriter.EndSubItem(d, b);
+									ProtoBuf.ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.String, dest);
+									ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+									Write(playerSystem, dest);
+									ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 								}
 								else
 								{
-									VelmeNix.Client.Message.RepairMessage af = a as VelmeNix.Client.Message.RepairMessage;
-									if (a is VelmeNix.Client.Message.RepairMessage)
+									VelmeNix.Client.Message.RepairMessage repairMessage = instance as VelmeNix.Client.Message.RepairMessage;
+									if (instance is VelmeNix.Client.Message.RepairMessage)
 									{
-										ProtoBuf.ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.String, b);
-										ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-										Write(af, b);
-										ProtoBuf.ProtoWriter.EndSubItem(d, b);
+										ProtoBuf.ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.String, dest);
+										ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+										Write(repairMessage, dest);
+										ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 									}
 									else
 									{
-										VelmeNix.Client.Message.SubscriptionRequestMessage ag = a as VelmeNix.Client.Message.SubscriptionRequestMessage;
-										if (a is VelmeNix.Client.Message.SubscriptionRequestMessage)
+										VelmeNix.Client.Message.SubscriptionRequestMessage subscriptionRequestMessage = instance as VelmeNix.Client.Message.SubscriptionRequestMessage;
+										if (instance is VelmeNix.Client.Message.SubscriptionRequestMessage)
 										{
-											ProtoBuf.ProtoWriter.WriteFieldHeader(108, ProtoBuf.WireType.String, b);
-											ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-											Write(ag, b);
-											ProtoBuf.ProtoWriter.EndSubItem(d, b);
+											ProtoBuf.ProtoWriter.WriteFieldHeader(108, ProtoBuf.WireType.String, dest);
+											ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+											Write(subscriptionRequestMessage, dest);
+											ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 										}
 										else
 										{
-											VelmeNix.Client.Message.SuggestionMessage ah = a as VelmeNix.Client.Message.SuggestionMessage;
-											if (a is VelmeNix.Client.Message.SuggestionMessage)
+											VelmeNix.Client.Message.SuggestionMessage suggestionMessage = instance as VelmeNix.Client.Message.SuggestionMessage;
+											if (instance is VelmeNix.Client.Message.SuggestionMessage)
 											{
-												ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.String, b);
-												ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-												Write(ah, b);
-												ProtoBuf.ProtoWriter.EndSubItem(d, b);
+												ProtoBuf.ProtoWriter.WriteFieldHeader(109, ProtoBuf.WireType.String, dest);
+												ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+												Write(suggestionMessage, dest);
+												ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 											}
 											else
 											{
-												VelmeNix.Client.Message.TypeMessage ai = a as VelmeNix.Client.Message.TypeMessage;
-												if (a is VelmeNix.Client.Message.TypeMessage)
+												VelmeNix.Client.Message.TypeMessage typeMessage = instance as VelmeNix.Client.Message.TypeMessage;
+												if (instance is VelmeNix.Client.Message.TypeMessage)
 												{
-													ProtoBuf.ProtoWriter.WriteFieldHeader(110, ProtoBuf.WireType.String, b);
-													ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-													Write(ai, b);
-													ProtoBuf.ProtoWriter.EndSubItem(d, b);
+													ProtoBuf.ProtoWriter.WriteFieldHeader(110, ProtoBuf.WireType.String, dest);
+													ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+													Write(typeMessage, dest);
+													ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 												}
 												else
 												{
-													VelmeNix.Client.Message.UpgradableBean aj = a as VelmeNix.Client.Message.UpgradableBean;
-													if (a is VelmeNix.Client.Message.UpgradableBean)
+													VelmeNix.Client.Message.UpgradableBean upgradableBean = instance as VelmeNix.Client.Message.UpgradableBean;
+													if (instance is VelmeNix.Client.Message.UpgradableBean)
 													{
-														ProtoBuf.ProtoWriter.WriteFieldHeader(111, ProtoBuf.WireType.String, b);
-														ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-														Write(aj, b);
-														ProtoBuf.ProtoWriter.EndSubItem(d, b);
+														ProtoBuf.ProtoWriter.WriteFieldHeader(111, ProtoBuf.WireType.String, dest);
+														ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+														Write(upgradableBean, dest);
+														ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 													}
 													else
 													{
-														VelmeNix.Client.Message.VerifyPremium ak = a as VelmeNix.Client.Message.VerifyPremium;
-														if (a is VelmeNix.Client.Message.VerifyPremium)
+														VelmeNix.Client.Message.VerifyPremium verifyPremium = instance as VelmeNix.Client.Message.VerifyPremium;
+														if (instance is VelmeNix.Client.Message.VerifyPremium)
 														{
-															ProtoBuf.ProtoWriter.WriteFieldHeader(112, ProtoBuf.WireType.String, b);
-															ProtoBuf.SubItemToken d = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-															Write(ak, b);
-															ProtoBuf.ProtoWriter.EndSubItem(d, b);
+															ProtoBuf.ProtoWriter.WriteFieldHeader(112, ProtoBuf.WireType.String, dest);
+															ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+															Write(verifyPremium, dest);
+															ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 														}
 														else
 														{
 															// Derived types not listed here throw rather than
 															// being written as a bare BeanWithId.
-															if (a.GetType() != typeof(VelmeNix.Client.Message.BeanWithId))
+															if (instance.GetType() != typeof(VelmeNix.Client.Message.BeanWithId))
 															{
-																ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Message.BeanWithId), a.GetType());
+																ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(VelmeNix.Client.Message.BeanWithId), instance.GetType());
 															}
 														}
 													}
@@ -622,12 +608,12 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
 		}
 		//[ProtoBuf.ProtoMember(1)]
 		{
-			string c = a.id;
+			string value = instance.id;
 			// A null id is omitted, while an empty string is still written, so the two stay
 			// distinguishable on read.
-			if (c != null) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(c, b);
+			if (value != null) {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(value, dest);
 			}
 		}
 	}
