@@ -11,10 +11,10 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// and registered with the reader for object tracking as soon as it exists. Absent fields keep
 	/// their current values.
 	/// </summary>
-	private static CustomParamsMessage Read(CustomParamsMessage instance, ProtoReader __reader)
+	private static CustomParamsMessage Read(CustomParamsMessage instance, ProtoReader source)
 	{
 		int field;
-		while ((field = __reader.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -24,9 +24,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.minPlayerCount = intValue;
 				break;
 			}
@@ -36,9 +36,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.maxPlayerCount = intValue;
 				break;
 			}
@@ -48,9 +48,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				double doubleValue = __reader.ReadDouble();
+				double doubleValue = source.ReadDouble();
 				message.matchPlayersInterval = doubleValue;
 				break;
 			}
@@ -60,9 +60,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.maxLevel = intValue;
 				break;
 			}
@@ -72,9 +72,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.minLevelRange = intValue;
 				break;
 			}
@@ -84,9 +84,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.maxLevelRange = intValue;
 				break;
 			}
@@ -96,9 +96,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.playerCountStep = intValue;
 				break;
 			}
@@ -108,9 +108,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				double doubleValue = __reader.ReadDouble();
+				double doubleValue = source.ReadDouble();
 				message.maxWaitTime = doubleValue;
 				break;
 			}
@@ -120,9 +120,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				double doubleValue = __reader.ReadDouble();
+				double doubleValue = source.ReadDouble();
 				message.newGroupMatchingDelay = doubleValue;
 				break;
 			}
@@ -132,9 +132,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				double doubleValue = __reader.ReadDouble();
+				double doubleValue = source.ReadDouble();
 				message.matchedConfirmationTimeout = doubleValue;
 				break;
 			}
@@ -144,9 +144,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				double doubleValue = __reader.ReadDouble();
+				double doubleValue = source.ReadDouble();
 				message.reconnectionInterval = doubleValue;
 				break;
 			}
@@ -156,9 +156,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				double doubleValue = __reader.ReadDouble();
+				double doubleValue = source.ReadDouble();
 				message.reconnectionOnFailInterval = doubleValue;
 				break;
 			}
@@ -168,9 +168,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.serverIndex = intValue;
 				break;
 			}
@@ -180,9 +180,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.premiumPopupRepeat = intValue;
 				break;
 			}
@@ -192,9 +192,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				bool boolValue = __reader.ReadBoolean();
+				bool boolValue = source.ReadBoolean();
 				message.isOldMatching = boolValue;
 				break;
 			}
@@ -204,9 +204,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.premiumPopupLevel = intValue;
 				break;
 			}
@@ -216,9 +216,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.premiumPercentage = intValue;
 				break;
 			}
@@ -228,9 +228,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.premium499cDays = intValue;
 				break;
 			}
@@ -240,9 +240,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.premium999cDays = intValue;
 				break;
 			}
@@ -252,9 +252,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.maxGamesWithBots = intValue;
 				break;
 			}
@@ -264,9 +264,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.renamePriceHard = intValue;
 				break;
 			}
@@ -276,9 +276,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.maxQuestAdditionalCount = intValue;
 				break;
 			}
@@ -288,9 +288,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.maxQuestFreeSkips = intValue;
 				break;
 			}
@@ -300,33 +300,33 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
 				int[] existing = message.botWaitTimings;
 				List<int> list = new List<int>();
 				// Field 24 is accepted in both encodings. A length-delimited value holds packed
 				// varints. Any other wire type means one value per field header, and consecutive
 				// headers with the same number are consumed together.
-				if (__reader.WireType == WireType.String)
+				if (source.WireType == WireType.String)
 				{
-					SubItemToken token = ProtoReader.StartSubItem(__reader);
-					while (ProtoReader.HasSubValue(WireType.Variant, __reader))
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
-						list.Add(__reader.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token, __reader);
+					ProtoReader.EndSubItem(token, source);
 				}
 				else
 				{
 					// The first value's header was already consumed by the outer loop, so its
 					// field number is kept here. TryReadFieldHeader can then match the repeats of
 					// that number.
-					int fieldNumber = __reader.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						list.Add(__reader.ReadInt32());
+						list.Add(source.ReadInt32());
 					}
-					while (__reader.TryReadFieldHeader(fieldNumber));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 				int existingCount;
 				if (existing == null)
@@ -358,7 +358,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
 				Collection<int> existing = message.scoresDecreaseDeltas;
 				Collection<int> result;
@@ -367,23 +367,23 @@ public sealed partial class ProtoSerializer : TypeModel
 				{
 					collection = new Collection<int>();
 				}
-				if (__reader.WireType == WireType.String)
+				if (source.WireType == WireType.String)
 				{
-					SubItemToken token = ProtoReader.StartSubItem(__reader);
-					while (ProtoReader.HasSubValue(WireType.Variant, __reader))
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
-						collection.Add(__reader.ReadInt32());
+						collection.Add(source.ReadInt32());
 					}
-					ProtoReader.EndSubItem(token, __reader);
+					ProtoReader.EndSubItem(token, source);
 				}
 				else
 				{
-					int fieldNumber = __reader.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
-						collection.Add(__reader.ReadInt32());
+						collection.Add(source.ReadInt32());
 					}
-					while (__reader.TryReadFieldHeader(fieldNumber));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 				// When the message already held a collection, the values were added to it in
 				// place, so result is cleared and the property is left alone. The property is only
@@ -401,7 +401,7 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
 				Collection<string> existing = message.locations;
 				Collection<string> result;
@@ -412,12 +412,12 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// Strings have no packed form, so each value carries its own header. The loop
 				// keeps reading while the next header repeats field 26.
-				int fieldNumber = __reader.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
-					collection.Add(__reader.ReadString());
+					collection.Add(source.ReadString());
 				}
-				while (__reader.TryReadFieldHeader(fieldNumber));
+				while (source.TryReadFieldHeader(fieldNumber));
 				// The same in-place rule as field 25 applies: an existing collection receives the
 				// new strings and is not reassigned.
 				result = ((result == null) ? collection : null);
@@ -433,9 +433,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.gameMaxOpenTimeMillis = intValue;
 				break;
 			}
@@ -445,9 +445,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				bool boolValue = __reader.ReadBoolean();
+				bool boolValue = source.ReadBoolean();
 				message.notShowQuestsButton = boolValue;
 				break;
 			}
@@ -457,9 +457,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				bool boolValue = __reader.ReadBoolean();
+				bool boolValue = source.ReadBoolean();
 				message.notShowLabButton = boolValue;
 				break;
 			}
@@ -469,9 +469,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.questsAvailableSince = intValue;
 				break;
 			}
@@ -481,9 +481,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.laboratoryAvailableSince = intValue;
 				break;
 			}
@@ -493,9 +493,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.suggestionsAvailableSince = intValue;
 				break;
 			}
@@ -505,9 +505,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.platoonAvailableSince = intValue;
 				break;
 			}
@@ -517,9 +517,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int intValue = __reader.ReadInt32();
+				int intValue = source.ReadInt32();
 				message.eventsAvailableSince = intValue;
 				break;
 			}
@@ -529,9 +529,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				bool boolValue = __reader.ReadBoolean();
+				bool boolValue = source.ReadBoolean();
 				message.tutorialQuestsEnabled = boolValue;
 				break;
 			}
@@ -543,9 +543,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new CustomParamsMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				__reader.SkipField();
+				source.SkipField();
 				break;
 			}
 			}
@@ -554,7 +554,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			CustomParamsMessage created = new CustomParamsMessage();
-			ProtoReader.NoteObject(created, __reader);
+			ProtoReader.NoteObject(created, source);
 			return created;
 		}
 		return instance;
@@ -620,13 +620,13 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// Reads a DoneUpgrade. Type is only assigned when field 1 is present, so a MECH upgrade, which
 	/// is never written, keeps the object's own default.
 	/// </summary>
-	private static DoneUpgrade Read(DoneUpgrade instance, ProtoReader __reader)
+	private static DoneUpgrade Read(DoneUpgrade instance, ProtoReader source)
 	{
 		// This local is declared outside the loop, so a repeated field 1 overwrites it. The last
 		// value read wins.
 		UpgradeType type = default(UpgradeType);
 		int field;
-		while ((field = __reader.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -636,9 +636,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (upgrade == null)
 				{
 					upgrade = (instance = new DoneUpgrade());
-					ProtoReader.NoteObject(upgrade, __reader);
+					ProtoReader.NoteObject(upgrade, source);
 				}
-				int rawType = __reader.ReadInt32();
+				int rawType = source.ReadInt32();
 				// Only raw values 0, 1 and 2 are accepted. Any other number throws instead of
 				// being stored as an undefined enum value.
 				switch (rawType)
@@ -653,7 +653,7 @@ public sealed partial class ProtoSerializer : TypeModel
 					type = UpgradeType.SYSTEM;
 					break;
 				default:
-					__reader.ThrowEnumException(typeof(UpgradeType), rawType);
+					source.ThrowEnumException(typeof(UpgradeType), rawType);
 					break;
 				}
 				upgrade.type = type;
@@ -665,9 +665,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (upgrade == null)
 				{
 					upgrade = (instance = new DoneUpgrade());
-					ProtoReader.NoteObject(upgrade, __reader);
+					ProtoReader.NoteObject(upgrade, source);
 				}
-				string value = __reader.ReadString();
+				string value = source.ReadString();
 				if (value != null)
 				{
 					upgrade.itemType = value;
@@ -680,9 +680,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (upgrade == null)
 				{
 					upgrade = (instance = new DoneUpgrade());
-					ProtoReader.NoteObject(upgrade, __reader);
+					ProtoReader.NoteObject(upgrade, source);
 				}
-				string value = __reader.ReadString();
+				string value = source.ReadString();
 				if (value != null)
 				{
 					upgrade.itemId = value;
@@ -695,9 +695,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (upgrade == null)
 				{
 					upgrade = (instance = new DoneUpgrade());
-					ProtoReader.NoteObject(upgrade, __reader);
+					ProtoReader.NoteObject(upgrade, source);
 				}
-				int level = __reader.ReadInt32();
+				int level = source.ReadInt32();
 				upgrade.level = level;
 				break;
 			}
@@ -707,9 +707,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (upgrade == null)
 				{
 					upgrade = (instance = new DoneUpgrade());
-					ProtoReader.NoteObject(upgrade, __reader);
+					ProtoReader.NoteObject(upgrade, source);
 				}
-				__reader.SkipField();
+				source.SkipField();
 				break;
 			}
 			}
@@ -717,7 +717,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			DoneUpgrade created = new DoneUpgrade();
-			ProtoReader.NoteObject(created, __reader);
+			ProtoReader.NoteObject(created, source);
 			return created;
 		}
 		return instance;
@@ -766,10 +766,10 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// Reads an equipment request. The result may be an EquipSystemMessage when field 100 appears,
 	/// so callers should test for the subtype rather than assume the base type.
 	/// </summary>
-	private static EquipEquipmentMessage Read(EquipEquipmentMessage instance, ProtoReader __reader)
+	private static EquipEquipmentMessage Read(EquipEquipmentMessage instance, ProtoReader source)
 	{
 		int field;
-		while ((field = __reader.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -779,9 +779,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new EquipEquipmentMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				string value = __reader.ReadString();
+				string value = source.ReadString();
 				if (value != null)
 				{
 					message.equipmentId = value;
@@ -794,9 +794,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new EquipEquipmentMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				string value = __reader.ReadString();
+				string value = source.ReadString();
 				if (value != null)
 				{
 					message.mechId = value;
@@ -809,9 +809,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new EquipEquipmentMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				int slotNumber = __reader.ReadInt32();
+				int slotNumber = source.ReadInt32();
 				message.slotNumber = slotNumber;
 				break;
 			}
@@ -824,13 +824,13 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (instance != null && !(instance is EquipSystemMessage))
 				{
 					EquipSystemMessage systemMessage = new EquipSystemMessage();
-					ProtoReader.NoteObject(systemMessage, __reader);
-					instance = (EquipEquipmentMessage)ProtoReader.Merge(__reader, instance, systemMessage);
+					ProtoReader.NoteObject(systemMessage, source);
+					instance = (EquipEquipmentMessage)ProtoReader.Merge(source, instance, systemMessage);
 				}
 				EquipSystemMessage current = (EquipSystemMessage)instance;
-				SubItemToken token = ProtoReader.StartSubItem(__reader);
-				EquipSystemMessage result = Read(current, __reader);
-				ProtoReader.EndSubItem(token, __reader);
+				SubItemToken token = ProtoReader.StartSubItem(source);
+				EquipSystemMessage result = Read(current, source);
+				ProtoReader.EndSubItem(token, source);
 				instance = result;
 				break;
 			}
@@ -840,9 +840,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (message == null)
 				{
 					message = (instance = new EquipEquipmentMessage());
-					ProtoReader.NoteObject(message, __reader);
+					ProtoReader.NoteObject(message, source);
 				}
-				__reader.SkipField();
+				source.SkipField();
 				break;
 			}
 			}
@@ -850,7 +850,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			EquipEquipmentMessage created = new EquipEquipmentMessage();
-			ProtoReader.NoteObject(created, __reader);
+			ProtoReader.NoteObject(created, source);
 			return created;
 		}
 		return instance;
@@ -872,23 +872,23 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// EquipSystemMessage has no fields of its own. Every field inside the nested item is skipped,
 	/// and the item only marks the subtype.
 	/// </summary>
-	private static EquipSystemMessage Read(EquipSystemMessage instance, ProtoReader __reader)
+	private static EquipSystemMessage Read(EquipSystemMessage instance, ProtoReader source)
 	{
 		int field;
-		while ((field = __reader.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			EquipSystemMessage message = instance;
 			if (message == null)
 			{
 				message = (instance = new EquipSystemMessage());
-				ProtoReader.NoteObject(message, __reader);
+				ProtoReader.NoteObject(message, source);
 			}
-			__reader.SkipField();
+			source.SkipField();
 		}
 		if (instance == null)
 		{
 			EquipSystemMessage created = new EquipSystemMessage();
-			ProtoReader.NoteObject(created, __reader);
+			ProtoReader.NoteObject(created, source);
 			return created;
 		}
 		return instance;
@@ -921,10 +921,10 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// Reads an ErrorMessage. A string is only stored when the reader returns a non-null value, so
 	/// a missing field leaves the existing value in place.
 	/// </summary>
-	private static ErrorMessage Read(ErrorMessage instance, ProtoReader __reader)
+	private static ErrorMessage Read(ErrorMessage instance, ProtoReader source)
 	{
 		int field;
-		while ((field = __reader.ReadFieldHeader()) > 0)
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			switch (field)
 			{
@@ -934,9 +934,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (errorMessage == null)
 				{
 					errorMessage = (instance = new ErrorMessage());
-					ProtoReader.NoteObject(errorMessage, __reader);
+					ProtoReader.NoteObject(errorMessage, source);
 				}
-				string value = __reader.ReadString();
+				string value = source.ReadString();
 				if (value != null)
 				{
 					errorMessage.code = value;
@@ -949,9 +949,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (errorMessage == null)
 				{
 					errorMessage = (instance = new ErrorMessage());
-					ProtoReader.NoteObject(errorMessage, __reader);
+					ProtoReader.NoteObject(errorMessage, source);
 				}
-				string value = __reader.ReadString();
+				string value = source.ReadString();
 				if (value != null)
 				{
 					errorMessage.error = value;
@@ -964,9 +964,9 @@ public sealed partial class ProtoSerializer : TypeModel
 				if (errorMessage == null)
 				{
 					errorMessage = (instance = new ErrorMessage());
-					ProtoReader.NoteObject(errorMessage, __reader);
+					ProtoReader.NoteObject(errorMessage, source);
 				}
-				__reader.SkipField();
+				source.SkipField();
 				break;
 			}
 			}
@@ -974,7 +974,7 @@ public sealed partial class ProtoSerializer : TypeModel
 		if (instance == null)
 		{
 			ErrorMessage created = new ErrorMessage();
-			ProtoReader.NoteObject(created, __reader);
+			ProtoReader.NoteObject(created, source);
 			return created;
 		}
 		return instance;
