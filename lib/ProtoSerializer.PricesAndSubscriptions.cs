@@ -31,30 +31,28 @@ public sealed partial class ProtoSerializer : TypeModel
 				}
 				// An existing list is appended to, not replaced, so entries from earlier runs of
 				// field 1 are kept.
-				List<IntToInt> __typed_prices = value.prices;
-				List<IntToInt> __typed_prices_mutating = __typed_prices;
-				if (__typed_prices == null) __typed_prices = new List<IntToInt>();
+				List<IntToInt> prices = value.prices;
+				List<IntToInt> existingPrices = prices;
+				if (prices == null) prices = new List<IntToInt>();
 				int fieldNumber_prices = proto.FieldNumber;
 				// A repeated field arrives as consecutive entries with the same field number.
 				// TryReadFieldHeader keeps consuming them and stops at the first different header,
 				// which the outer loop then handles.
 				do
 				{
-					List<IntToInt> __typed_prices_oldValue = __typed_prices;
 					var subItemToken = ProtoReader.StartSubItem(proto);
 					// Each element starts from null, so every entry becomes a new IntToInt rather
 					// than merging into an existing one.
-					IntToInt __typed_prices_newValue = Read((IntToInt) null, proto);
+					IntToInt price = Read((IntToInt) null, proto);
 					ProtoReader.EndSubItem(subItemToken, proto);
-					__typed_prices_oldValue.Add(__typed_prices_newValue);
+					prices.Add(price);
 				}
 				while (proto.TryReadFieldHeader(fieldNumber_prices));
 				// The property is assigned only when a new list had to be created. If the list
 				// already existed, it was filled in place and is left as is.
-				__typed_prices_mutating = ((object) __typed_prices_mutating != (object) __typed_prices) ? __typed_prices : null;
-				if (__typed_prices_mutating != null)
+				if (existingPrices != prices)
 				{
-					value.prices = __typed_prices_mutating;
+					value.prices = prices;
 				}
 				break;
 			}
@@ -158,20 +156,17 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(createdValue, proto);
 					value = createdValue;
 				}
-				Friend __typed_player = value.player;
+				Friend player = value.player;
 				SubItemToken subItemToken;
 				subItemToken = ProtoReader.StartSubItem(proto);
-				Friend __typed_player_oldValue = __typed_player;
 				// The current player is passed in, so a second field 3 in the same payload merges
 				// into the same Friend instead of replacing it.
-				Friend __typed_player_newValue = Read(__typed_player_oldValue, proto);
+				Friend readPlayer = Read(player, proto);
 				ProtoReader.EndSubItem(subItemToken, proto);
-				__typed_player = __typed_player_newValue;
-				Friend newValue = __typed_player;
 				// A null result leaves the existing player untouched.
-				if (newValue != null)
+				if (readPlayer != null)
 				{
-					value.player = newValue;
+					value.player = readPlayer;
 				}
 				break;
 			}
@@ -492,17 +487,14 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(createdValue, proto);
 					value = createdValue;
 				}
-				IdWithType __typed_value = value.value;
+				IdWithType idWithType = value.value;
 				SubItemToken subItemToken;
 				subItemToken = ProtoReader.StartSubItem(proto);
-				IdWithType __typed_value_oldValue = __typed_value;
-				IdWithType __typed_value_newValue = Read(__typed_value_oldValue, proto);
+				IdWithType readValue = Read(idWithType, proto);
 				ProtoReader.EndSubItem(subItemToken, proto);
-				__typed_value = __typed_value_newValue;
-				IdWithType newValue = __typed_value;
-				if (newValue != null)
+				if (readValue != null)
 				{
-					value.value = newValue;
+					value.value = readValue;
 				}
 				break;
 			}
@@ -561,23 +553,21 @@ public sealed partial class ProtoSerializer : TypeModel
 					ProtoReader.NoteObject(createdValue, proto);
 					value = createdValue;
 				}
-				Collection<SubscriptionMessage> __typed_subscriptions = value.subscriptions;
-				Collection<SubscriptionMessage> __typed_subscriptions_mutating = __typed_subscriptions;
-				if (__typed_subscriptions == null) __typed_subscriptions = new Collection<SubscriptionMessage>();
+				Collection<SubscriptionMessage> subscriptions = value.subscriptions;
+				Collection<SubscriptionMessage> existingSubscriptions = subscriptions;
+				if (subscriptions == null) subscriptions = new Collection<SubscriptionMessage>();
 				int fieldNumber_subscriptions = proto.FieldNumber;
 				do
 				{
-					Collection<SubscriptionMessage> __typed_subscriptions_oldValue = __typed_subscriptions;
 					var subItemToken = ProtoReader.StartSubItem(proto);
-					SubscriptionMessage __typed_subscriptions_newValue = Read((SubscriptionMessage) null, proto);
+					SubscriptionMessage subscription = Read((SubscriptionMessage) null, proto);
 					ProtoReader.EndSubItem(subItemToken, proto);
-					((List<SubscriptionMessage>) __typed_subscriptions_oldValue).Add(__typed_subscriptions_newValue);
+					subscriptions.Add(subscription);
 				}
 				while (proto.TryReadFieldHeader(fieldNumber_subscriptions));
-				__typed_subscriptions_mutating = ((object) __typed_subscriptions_mutating != (object) __typed_subscriptions) ? __typed_subscriptions : null;
-				if (__typed_subscriptions_mutating != null)
+				if (existingSubscriptions != subscriptions)
 				{
-					value.subscriptions = __typed_subscriptions_mutating;
+					value.subscriptions = subscriptions;
 				}
 				break;
 			}
@@ -639,11 +629,10 @@ public sealed partial class ProtoSerializer : TypeModel
 				int fieldNumber_item = proto.FieldNumber;
 				do
 				{
-					Collection<SubscriptionMessage> __typed_tmp_oldValue = value;
 					var subItemToken = ProtoReader.StartSubItem(proto);
-					SubscriptionMessage __typed_tmp_newValue = Read((SubscriptionMessage) null, proto);
+					SubscriptionMessage subscription = Read((SubscriptionMessage) null, proto);
 					ProtoReader.EndSubItem(subItemToken, proto);
-					((List<SubscriptionMessage>) __typed_tmp_oldValue).Add(__typed_tmp_newValue);
+					value.Add(subscription);
 				}
 				while (proto.TryReadFieldHeader(fieldNumber_item));
 				break;
