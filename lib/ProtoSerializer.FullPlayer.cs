@@ -15,9 +15,9 @@ public sealed partial class ProtoSerializer : TypeModel {
         // The exact-type check makes a subclass of FullPlayer throw instead of being written,
         // because this method only knows FullPlayer's own fields and would drop anything a
         // subclass adds.
-        var __key = obj.GetType();
-        if (__key != typeof(VelmeNix.Client.Message.FullPlayer)) {
-            ThrowUnexpectedSubtype(typeof (VelmeNix.Client.Message.FullPlayer), __key);
+        var type = obj.GetType();
+        if (type != typeof(VelmeNix.Client.Message.FullPlayer)) {
+            ThrowUnexpectedSubtype(typeof (VelmeNix.Client.Message.FullPlayer), type);
         }
         // A null name writes nothing. An empty name is still written, as a zero-length string, so
         // the reader can tell the two apart for this field.
@@ -595,11 +595,11 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// is called on it.
     /// </summary>
     private static void Write(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Equipment> obj, ProtoBuf.ProtoWriter writer) {
-        var __key = obj.GetType();
+        var type = obj.GetType();
         // Only the exact collection type is accepted, so a subclass with extra state throws
         // instead of losing that state.
-        if (__key != typeof(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Equipment>)) {
-            ThrowUnexpectedSubtype(typeof (VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Equipment>), __key);
+        if (type != typeof(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Equipment>)) {
+            ThrowUnexpectedSubtype(typeof (VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Equipment>), type);
         }
         List<VelmeNix.Client.Message.Equipment>.Enumerator e0 = ((List<VelmeNix.Client.Message.Equipment>) obj).GetEnumerator();
         try {
@@ -672,9 +672,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Same layout and rules as the equipment list writer, for systems.
     /// </summary>
     private static void Write(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.PlayerSystem> obj, ProtoBuf.ProtoWriter writer) {
-        var __key = obj.GetType();
-        if (__key != typeof(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.PlayerSystem>)) {
-            ThrowUnexpectedSubtype(typeof (VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.PlayerSystem>), __key);
+        var type = obj.GetType();
+        if (type != typeof(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.PlayerSystem>)) {
+            ThrowUnexpectedSubtype(typeof (VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.PlayerSystem>), type);
         }
         List<VelmeNix.Client.Message.PlayerSystem>.Enumerator e0 = ((List<VelmeNix.Client.Message.PlayerSystem>) obj).GetEnumerator();
         try {
@@ -740,9 +740,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     /// Same layout and rules as the equipment list writer, for machines.
     /// </summary>
     private static void Write(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.MechMessage> obj, ProtoBuf.ProtoWriter writer) {
-        var __key = obj.GetType();
-        if (__key != typeof(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.MechMessage>)) {
-            ThrowUnexpectedSubtype(typeof (VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.MechMessage>), __key);
+        var type = obj.GetType();
+        if (type != typeof(VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.MechMessage>)) {
+            ThrowUnexpectedSubtype(typeof (VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.MechMessage>), type);
         }
         List<VelmeNix.Client.Message.MechMessage>.Enumerator e0 = ((List<VelmeNix.Client.Message.MechMessage>) obj).GetEnumerator();
         try {
