@@ -10,8 +10,8 @@ public sealed partial class ProtoSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::VelmeNix.Client.Message.UpgradableBean item, global::ProtoBuf.ProtoWriter writer)
 	{
-		global::VelmeNix.Client.Message.Equipment o1;
-		o1 = item as global::VelmeNix.Client.Message.Equipment;
+		global::VelmeNix.Client.Message.Equipment equipment;
+		equipment = item as global::VelmeNix.Client.Message.Equipment;
 		// The subtype block is written before the base fields. Read copes with either order,
 		// because it converts an already started base instance into the subtype when the block
 		// arrives late.
@@ -21,29 +21,29 @@ public sealed partial class ProtoSerializer : TypeModel
 			// = 802, which is encoded as the varint bytes 0xA2 0x06.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.String, writer);
 			global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-			Write(o1, writer);
+			Write(equipment, writer);
 			global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		else
 		{
-			global::VelmeNix.Client.Message.MechMessage o0;
-			o0 = item as global::VelmeNix.Client.Message.MechMessage;
+			global::VelmeNix.Client.Message.MechMessage mechMessage;
+			mechMessage = item as global::VelmeNix.Client.Message.MechMessage;
 			if (item is global::VelmeNix.Client.Message.MechMessage)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.String, writer);
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-				Write(o0, writer);
+				Write(mechMessage, writer);
 				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 			else
 			{
-				global::VelmeNix.Client.Message.UpgradeEndResponse o;
-				o = item as global::VelmeNix.Client.Message.UpgradeEndResponse;
+				global::VelmeNix.Client.Message.UpgradeEndResponse upgradeEndResponse;
+				upgradeEndResponse = item as global::VelmeNix.Client.Message.UpgradeEndResponse;
 				if (item is global::VelmeNix.Client.Message.UpgradeEndResponse)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.String, writer);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-					Write(o, writer);
+					Write(upgradeEndResponse, writer);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 				else
