@@ -56,10 +56,10 @@ namespace VelmeNix.Client.Message.Battle {
 	[ProtoContract]
 	public class ScoreLine {
 		public ScoreLine() {}
-		public ScoreLine(string playerId, int deadths, int kills, int scores, int soft, int hard,
+		public ScoreLine(string playerId, int deaths, int kills, int scores, int soft, int hard,
 				int exp) : this() {
 			this.playerId = playerId;
-			this.deaths = deadths;
+			this.deaths = deaths;
 			this.kills = kills;
 			this.scores = scores;
 			this.soft = soft;
