@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-#pragma warning disable CS1591, CS0612, NUL
+#pragma warning disable CS1591, CS0612
 
 public sealed partial class ProtoSerializer : TypeModel {
 	#region Local Type 'VelmeNix.Client.Message.UpgradeResponse'
