@@ -76,9 +76,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     				}
     				// The property is set only for a non-null result; otherwise it keeps its prior
     				// value.
-    				var oldValue37 = source.ReadString();
-    				if (oldValue37 != null) {
-    					instance.rewardType = oldValue37;
+    				var value = source.ReadString();
+    				if (value != null) {
+    					instance.rewardType = value;
     				}
     				break;
     			}
@@ -88,8 +88,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue38 = source.ReadInt32();
-    				instance.soft = oldValue38;
+    				var value = source.ReadInt32();
+    				instance.soft = value;
     				break;
     			}
     			case 3: {
@@ -98,8 +98,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue39 = source.ReadInt32();
-    				instance.hard = oldValue39;
+    				var value = source.ReadInt32();
+    				instance.hard = value;
     				break;
     			}
     			case 4: {
@@ -108,8 +108,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue40 = source.ReadInt32();
-    				instance.rp = oldValue40;
+    				var value = source.ReadInt32();
+    				instance.rp = value;
     				break;
     			}
     			case 5: {
@@ -118,8 +118,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue41 = source.ReadInt32();
-    				instance.exp = oldValue41;
+    				var value = source.ReadInt32();
+    				instance.exp = value;
     				break;
     			}
     			case 6: {
@@ -128,9 +128,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue42 = source.ReadString();
-    				if (oldValue42 != null) {
-    					instance.type = oldValue42;
+    				var value = source.ReadString();
+    				if (value != null) {
+    					instance.type = value;
     				}
     				break;
     			}
@@ -140,8 +140,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue43 = source.ReadInt32();
-    				instance.level = oldValue43;
+    				var value = source.ReadInt32();
+    				instance.level = value;
     				break;
     			}
     			case 8: {
@@ -150,8 +150,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue44 = source.ReadInt32();
-    				instance.maxCount = oldValue44;
+    				var value = source.ReadInt32();
+    				instance.maxCount = value;
     				break;
     			}
     			// Unknown field numbers are skipped, not stored in the extension object, so they
@@ -220,8 +220,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue369 = source.ReadInt32();
-    				instance.fromPlace = oldValue369;
+    				var value = source.ReadInt32();
+    				instance.fromPlace = value;
     				break;
     			}
     			case 2: {
@@ -230,8 +230,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue370 = source.ReadInt32();
-    				instance.toPlace = oldValue370;
+    				var value = source.ReadInt32();
+    				instance.toPlace = value;
     				break;
     			}
     			case 3: {
@@ -242,10 +242,10 @@ public sealed partial class ProtoSerializer : TypeModel {
     				}
     				// Uses the current list when there is one. A new list is made only if the
     				// property is null.
-    				var oldValue371 = instance.rewards;
-    				var prevVal = oldValue371;
-    				if (oldValue371 == null) {
-    					oldValue371 = new VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.EventRewardMessage>();
+    				var list = instance.rewards;
+    				var prevVal = list;
+    				if (list == null) {
+    					list = new VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.EventRewardMessage>();
     				}
     				// The do-while reads a run of consecutive field 3 entries in one pass.
     				// TryReadFieldHeader consumes the next header only if it has the same number;
@@ -253,7 +253,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     				// and append to the same list.
     				Nullable<int> entity1 = source.FieldNumber;
     				do {
-    					VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.EventRewardMessage> tmpColl = oldValue371;
+    					VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.EventRewardMessage> tmpColl = list;
     					SubItemToken token261;
     					token261 = ProtoReader.StartSubItem(source);
     					// Each element is read with a null target, so it always gets a fresh
@@ -265,7 +265,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     				while (source.TryReadFieldHeader(entity1.GetValueOrDefault()));
     				// The setter is called only when a new list was created above. An existing
     				// list was filled in place and stays assigned.
-    				object finalValue = (prevVal == (object)oldValue371) ? null : oldValue371;
+    				object finalValue = (prevVal == (object)list) ? null : list;
     				if (finalValue != null) {
     					instance.rewards = (VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.EventRewardMessage>)finalValue;
     				}
@@ -394,9 +394,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue291 = source.ReadString();
-    				if (oldValue291 != null) {
-    					instance.id = oldValue291;
+    				var value = source.ReadString();
+    				if (value != null) {
+    					instance.id = value;
     				}
     				break;
     			}
@@ -406,9 +406,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue292 = source.ReadString();
-    				if (oldValue292 != null) {
-    					instance.name = oldValue292;
+    				var value = source.ReadString();
+    				if (value != null) {
+    					instance.name = value;
     				}
     				break;
     			}
@@ -418,8 +418,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue293 = source.ReadInt32();
-    				instance.eventPlace = oldValue293;
+    				var value = source.ReadInt32();
+    				instance.eventPlace = value;
     				break;
     			}
     			case 4: {
@@ -428,8 +428,8 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue294 = source.ReadInt32();
-    				instance.scores = oldValue294;
+    				var value = source.ReadInt32();
+    				instance.scores = value;
     				break;
     			}
     			case 5: {
@@ -441,13 +441,13 @@ public sealed partial class ProtoSerializer : TypeModel {
     				// Passes the current userPosition, so a repeated or merged field 5 updates
     				// that object in place. Read always returns non-null, so after any field 5
     				// userPosition is set.
-    				var oldValue295 = instance.userPosition;
+    				var existing = instance.userPosition;
     				SubItemToken token265;
     				token265 = ProtoReader.StartSubItem(source);
-    				VelmeNix.Client.Message.EventRewardPlaceMessage oldValue296 = Read(oldValue295, source);
+    				VelmeNix.Client.Message.EventRewardPlaceMessage result = Read(existing, source);
     				ProtoReader.EndSubItem(token265, source);
-    				if (oldValue296 != null) {
-    					instance.userPosition = oldValue296;
+    				if (result != null) {
+    					instance.userPosition = result;
     				}
     				break;
     			}
@@ -504,13 +504,13 @@ public sealed partial class ProtoSerializer : TypeModel {
     				}
     				// As with userPosition, field 1 merges into the existing identity rather than
     				// replacing it.
-    				var oldValue222 = instance.identity;
+    				var existing = instance.identity;
     				SubItemToken token219;
     				token219 = ProtoReader.StartSubItem(source);
-    				VelmeNix.Client.Message.Identity oldValue223 = Read(oldValue222, source);
+    				VelmeNix.Client.Message.Identity result = Read(existing, source);
     				ProtoReader.EndSubItem(token219, source);
-    				if (oldValue223 != null) {
-    					instance.identity = oldValue223;
+    				if (result != null) {
+    					instance.identity = result;
     				}
     				break;
     			}
@@ -520,9 +520,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue224 = source.ReadString();
-    				if (oldValue224 != null) {
-    					instance.playerId = oldValue224;
+    				var value = source.ReadString();
+    				if (value != null) {
+    					instance.playerId = value;
     				}
     				break;
     			}
@@ -532,9 +532,9 @@ public sealed partial class ProtoSerializer : TypeModel {
     					ProtoReader.NoteObject(newInstance, source);
     					instance = newInstance;
     				}
-    				var oldValue225 = source.ReadString();
-    				if (oldValue225 != null) {
-    					instance.name = oldValue225;
+    				var value = source.ReadString();
+    				if (value != null) {
+    					instance.name = value;
     				}
     				break;
     			}
@@ -589,14 +589,14 @@ public sealed partial class ProtoSerializer : TypeModel {
     				}
     				// Appends to the existing friends list. Reading into a FriendList that already
     				// has entries keeps them and adds the new ones after.
-    				var oldValue228 = instance.friends;
-    				var prevVal = oldValue228;
-    				if (oldValue228 == null) {
-    					oldValue228 = new VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Friend>();
+    				var list = instance.friends;
+    				var prevVal = list;
+    				if (list == null) {
+    					list = new VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Friend>();
     				}
     				Nullable<int> entity1 = source.FieldNumber;
     				do {
-    					VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Friend> tmpColl = oldValue228;
+    					VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Friend> tmpColl = list;
     					SubItemToken token227;
     					token227 = ProtoReader.StartSubItem(source);
     					VelmeNix.Client.Message.Friend newItem = Read((VelmeNix.Client.Message.Friend)null, source);
@@ -604,7 +604,7 @@ public sealed partial class ProtoSerializer : TypeModel {
     					((List<VelmeNix.Client.Message.Friend>)tmpColl).Add(newItem);
     				}
     				while (source.TryReadFieldHeader(entity1.GetValueOrDefault()));
-    				object finalValue = (prevVal == (object)oldValue228) ? null : oldValue228;
+    				object finalValue = (prevVal == (object)list) ? null : list;
     				if (finalValue != null) {
     					instance.friends = (VelmeNix.Client.Message.Collection<VelmeNix.Client.Message.Friend>)finalValue;
     				}
